@@ -26,6 +26,84 @@ namespace JaldaVex
             }
         }
         private IContainer components;
+        [DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.TextControl1 = new TXTextControl.TextControl();
+            this.ButtonBar1 = new TXTextControl.ButtonBar();
+            this.toolStrip1 = new ToolStrip();
+            this.colorButton = new ToolStripButton();
+            this.backColorButton = new ToolStripButton();
+            this.toolStripSeparator2 = new ToolStripSeparator();
+            this.imageButton = new ToolStripButton();
+            this.toolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // ButtonBar1
+            //
+            this.ButtonBar1.Location = new System.Drawing.Point(0, 0);
+            this.ButtonBar1.Name = "ButtonBar1";
+            this.ButtonBar1.Size = new System.Drawing.Size(220, 28);
+            this.ButtonBar1.TabIndex = 0;
+            //
+            // toolStrip1
+            //
+            this.toolStrip1.Dock = DockStyle.None;
+            this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.colorButton, this.backColorButton, this.toolStripSeparator2, this.imageButton });
+            this.toolStrip1.Location = new System.Drawing.Point(225, 2);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(120, 25);
+            this.toolStrip1.TabIndex = 1;
+            //
+            // colorButton
+            //
+            this.colorButton.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            this.colorButton.Name = "colorButton";
+            this.colorButton.Text = "A";
+            this.colorButton.ToolTipText = "Colour";
+            //
+            // backColorButton
+            //
+            this.backColorButton.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            this.backColorButton.Name = "backColorButton";
+            this.backColorButton.Text = "ab";
+            this.backColorButton.ToolTipText = "Background colour";
+            //
+            // toolStripSeparator2
+            //
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            //
+            // imageButton
+            //
+            this.imageButton.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            this.imageButton.Name = "imageButton";
+            this.imageButton.Text = "Img";
+            this.imageButton.ToolTipText = "Picture";
+            //
+            // TextControl1
+            //
+            this.TextControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.TextControl1.ButtonBar = this.ButtonBar1;
+            this.TextControl1.Location = new System.Drawing.Point(5, 40);
+            this.TextControl1.Name = "TextControl1";
+            this.TextControl1.Size = new System.Drawing.Size(630, 355);
+            this.TextControl1.TabIndex = 2;
+            //
+            // HtmlEditor
+            //
+            this.AutoScaleMode = AutoScaleMode.None;
+            this.Controls.Add(this.TextControl1);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.ButtonBar1);
+            this.Name = "HtmlEditor";
+            this.Size = new System.Drawing.Size(640, 400);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
         [AccessedThroughProperty("TextControl1")]
         private TXTextControl.TextControl _TextControl1;
         internal virtual TXTextControl.TextControl TextControl1
@@ -63,7 +141,7 @@ namespace JaldaVex
                     obj.ImageClicked -= value3;
                     obj.ImageCreated -= value4;
                     obj.ImageRightClicked -= value5;
-                    obj.SectionChanged -= value6;
+                    obj.SelectionChanged -= value6;
                     obj.TextChanged -= value7;
                     obj.PageChanged -= value8;
                     obj.GotFocus -= value9;
@@ -88,7 +166,7 @@ namespace JaldaVex
                     obj.ImageClicked += value3;
                     obj.ImageCreated += value4;
                     obj.ImageRightClicked += value5;
-                    obj.SectionChanged += value6;
+                    obj.SelectionChanged += value6;
                     obj.TextChanged += value7;
                     obj.PageChanged += value8;
                     obj.GotFocus += value9;

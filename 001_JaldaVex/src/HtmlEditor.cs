@@ -898,8 +898,11 @@ namespace JaldaVex
                 }
             }
 
-            html = html.Replace(mediaFolder.Replace("\\", "/"), "###_MEDIA_FOLDER_###");
-            html = html.Replace(mediaFolder, "###_MEDIA_FOLDER_###");
+            if (mediaFolder.Length > 0)
+            {
+                html = html.Replace(mediaFolder.Replace("\\", "/"), "###_MEDIA_FOLDER_###");
+                html = html.Replace(mediaFolder, "###_MEDIA_FOLDER_###");
+            }
             // Stripping the file URI prefix leaves placeholder paths that SetHtml can expand into
             // plain folder paths.
             html = html.Replace("file:///", "");

@@ -1,0 +1,257 @@
+// Stand-in for the text-control library that HtmlEditor imports (no registry serves that word-processing
+// engine, so it is not rebuilt): a RichTextBox that does the text, selection, fonts, colours, clipboard,
+// undo, read-only and zoom, with its own small HTML load and save and pictures kept in the text.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace TXTextControl
+{
+    public class TextControl : RichTextBox
+    {
+        // Each picture stands in the text as one private-use character: the first picture of the
+        // document is U+E000, the next U+E001, and so on, indexing the images list.
+        private const char FirstImageMark = '\uE000';
+        private readonly List<Image> images = new List<Image>();
+        private ButtonBar buttonBar;
+
+        public event ImageEventHandler ImageDoubleClicked;
+        public event ImageEventHandler ImageClicked;
+        public event ImageEventHandler ImageCreated;
+        public event ImageEventHandler ImageRightClicked;
+        public event EventHandler PageChanged;
+        public event EventHandler Changed;
+        public event TextContextMenuEventHandler TextContextMenuOpening;
+
+        public TextControl()
+        {
+            // A font of its own, so that a parent reading this control's Font does not read itself.
+            Font = (Font)Control.DefaultFont.Clone();
+            Selection = new Selection(this);
+            InputFormat = new InputFormat();
+            PageSize = new PageSize();
+        }
+
+        public Selection Selection { get; private set; }
+        public InputFormat InputFormat { get; private set; }
+        public PageSize PageSize { get; private set; }
+        public MeasuringUnit PageUnit { get; set; }
+
+        public new ScrollBars ScrollBars
+        {
+            get { return (ScrollBars)base.ScrollBars; }
+            set { base.ScrollBars = (RichTextBoxScrollBars)value; }
+        }
+
+        public EditMode EditMode
+        {
+            get { return ReadOnly ? EditMode.ReadOnly : EditMode.ReadWrite; }
+            set { ReadOnly = value == EditMode.ReadOnly; }
+        }
+
+        /// <summary>The font bar whose pickers apply to this control's selection.</summary>
+        public ButtonBar ButtonBar
+        {
+            get { return buttonBar; }
+            set
+            {
+                buttonBar = value;
+                if (value != null)
+                {
+                    value.TextControl = this;
+                }
+            }
+        }
+
+        /// <summary>The zoom in percent.</summary>
+        public new int ZoomFactor
+        {
+            get { return (int)Math.Round(base.ZoomFactor * 100); }
+        }
+
+        public void Zoom(int percent)
+        {
+            base.ZoomFactor = percent / 100f;
+        }
+
+        public new bool CanPaste
+        {
+            get { return base.CanPaste(DataFormats.GetFormat(DataFormats.Text)) || base.CanPaste(DataFormats.GetFormat(DataFormats.Rtf)); }
+        }
+
+        public void Paste(ClipboardFormat format)
+        {
+            Paste(DataFormats.GetFormat(DataFormats.Rtf));
+        }
+
+        public void Load(string value, StringStreamType type)
+        {
+            images.Clear();
+            Text = "";
+            Append(value, type, AppendSettings.None);
+            ClearUndo();
+        }
+
+        public void Append(string value, StringStreamType type, AppendSettings settings)
+        {
+            int firstNewImage = images.Count;
+            string text = (type == StringStreamType.HTMLFormat) ? FromHtml(value) : value;
+            Select(TextLength, 0);
+            SelectedText = text;
+            for (int i = firstNewImage; i < images.Count; i++)
+            {
+                if (ImageCreated != null)
+                {
+                    ImageCreated(this, new ImageEventArgs(images[i]));
+                }
+            }
+        }
+
+        public void Save(out string value, StringStreamType type)
+        {
+            value = (type == StringStreamType.HTMLFormat) ? ToHtml() : Text;
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!InputFormat.TextColor.IsEmpty)
+            {
+                SelectionColor = InputFormat.TextColor;
+            }
+            if (!InputFormat.TextBackColor.IsEmpty)
+            {
+                SelectionBackColor = InputFormat.TextBackColor;
+            }
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            int index = GetCharIndexFromPosition(e.Location);
+            Image image = (index < TextLength) ? ImageOf(Text[index]) : null;
+            if (image != null && ImageDoubleClicked != null)
+            {
+                ImageDoubleClicked(this, new ImageEventArgs(image));
+            }
+        }
+
+        private Image ImageOf(char mark)
+        {
+            int index = mark - FirstImageMark;
+            return (index >= 0 && index < images.Count) ? images[index] : null;
+        }
+
+        /// <summary>
+        /// The text of an HTML document's body: paragraphs and line breaks become line breaks,
+        /// character entities are decoded, each &lt;img&gt; becomes a picture, other tags are dropped.
+        /// </summary>
+        private string FromHtml(string html)
+        {
+            Match body = Regex.Match(html, "<body[^>]*>(.*?)(</body>|$)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (body.Success)
+            {
+                html = body.Groups[1].Value;
+            }
+            var text = new StringBuilder();
+            foreach (Match m in Regex.Matches(html, "<(/?)(\\w+)([^>]*)>|([^<]+)"))
+            {
+                bool lineStart = text.Length == 0 || text[text.Length - 1] == '\n';
+                if (m.Groups[4].Success)
+                {
+                    string run = WebUtility.HtmlDecode(Regex.Replace(m.Groups[4].Value, "[\r\n\t]+", " "));
+                    text.Append(lineStart ? run.TrimStart(' ') : run);
+                }
+                else
+                {
+                    string tag = m.Groups[2].Value.ToLowerInvariant();
+                    bool closing = m.Groups[1].Value == "/";
+                    if (tag == "br" || (tag == "p" && (closing || !lineStart)))
+                    {
+                        text.Append('\n');
+                    }
+                    else if (tag == "img" && !closing)
+                    {
+                        text.Append(AddImage(m.Groups[3].Value));
+                    }
+                }
+            }
+            if (text.Length > 0 && text[text.Length - 1] == '\n')
+            {
+                text.Length--;
+            }
+            return text.ToString();
+        }
+
+        private char AddImage(string attributes)
+        {
+            var image = new Image { FileName = Attribute(attributes, "src"), HorizontalScaling = 100, VerticalScaling = 100 };
+            try
+            {
+                byte[] bytes = image.FileName.StartsWith("data:")
+                    ? Convert.FromBase64String(image.FileName.Substring(image.FileName.IndexOf(',') + 1))
+                    : File.ReadAllBytes(image.FileName);
+                using (var picture = System.Drawing.Image.FromStream(new MemoryStream(bytes)))
+                {
+                    image.Size = new Size((int)Math.Round(picture.Width * 1440 / picture.HorizontalResolution),
+                                          (int)Math.Round(picture.Height * 1440 / picture.VerticalResolution));
+                    int width, height;
+                    if (int.TryParse(Attribute(attributes, "width"), out width))
+                    {
+                        image.HorizontalScaling = width * 100 / picture.Width;
+                    }
+                    if (int.TryParse(Attribute(attributes, "height"), out height))
+                    {
+                        image.VerticalScaling = height * 100 / picture.Height;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // A picture that cannot be read stays in the text with no size.
+            }
+            images.Add(image);
+            return (char)(FirstImageMark + images.Count - 1);
+        }
+
+        private static string Attribute(string attributes, string name)
+        {
+            Match m = Regex.Match(attributes, "\\b" + name + "\\s*=\\s*(\"([^\"]*)\"|'([^']*)'|([^\\s>]+))", RegexOptions.IgnoreCase);
+            return m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Success ? m.Groups[3].Value : m.Groups[4].Value;
+        }
+
+        /// <summary>A whole HTML document: a paragraph a line, each picture an &lt;img&gt; with src in double quotes.</summary>
+        private string ToHtml()
+        {
+            var html = new StringBuilder("<html><body><p>");
+            foreach (string part in Regex.Split(Text, "(\r\n|[\r\n\uE000-\uF8FF])"))
+            {
+                Image image = (part.Length == 1) ? ImageOf(part[0]) : null;
+                if (part == "\r\n" || part == "\r" || part == "\n")
+                {
+                    html.Append("</p><p>");
+                }
+                else if (image != null)
+                {
+                    html.Append("<img src=\"" + image.FileName + "\"");
+                    if (image.Size.Width > 0)
+                    {
+                        // Twips to pixels at 96 dots an inch (15 twips a pixel), scaled.
+                        html.Append(" width=\"" + image.Size.Width * image.HorizontalScaling / 1500 + "\" height=\"" + image.Size.Height * image.VerticalScaling / 1500 + "\"");
+                    }
+                    html.Append(">");
+                }
+                else
+                {
+                    html.Append(WebUtility.HtmlEncode(part));
+                }
+            }
+            return html.Append("</p></body></html>").ToString();
+        }
+    }
+}
