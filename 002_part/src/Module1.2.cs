@@ -109,7 +109,7 @@ partial class Module1 {
 	/// </summary>
 	unsafe internal static void ReadIntoBuffer(void* source, ᜇ.ᜮ* buffer) {
 		uint left;
-		left = ᜀ(source, (void*)0);
+		left = ᜀ_uint(source, (void*)0);
 		if (left == 0 || left == uint.MaxValue) {
 			acn((uint)67305478);
 		}
@@ -125,7 +125,7 @@ partial class Module1 {
 		int returnType;
 		ᜀ((void*)info, 0, (uint)24);
 		int error;
-		error = ᜀ((void*)handle, 24, (void*)info);
+		error = GetGdiObject((void*)handle, 24, (void*)info);
 		returnType = error;
 		return returnType;
 	}
@@ -600,7 +600,7 @@ partial class Module1 {
 		ᜉ.ᝁ.ᜀ.ab currentKind;
 		currentKind = kind;
 		// Any kind other than ᜀ leaves control untouched.
-		if (currentKind != ᜉ.ᝁ.ᜀ.ab.ᜀ) {
+		if (currentKind != global::ᜉ.ᝁ.ᜀ.ab.ᜀ) {
 			return;
 		}
 		ᜀ(control, (uint)1792);

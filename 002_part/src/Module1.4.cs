@@ -526,7 +526,7 @@ internal partial class Module1
 	{
 		uint num = 0u;
 		bool result = false;
-		ᜁ(psInfo);
+		ResetBuffer(psInfo);
 		num = aix(psStr, 0u, null);
 		if (num != 0)
 		{
@@ -540,7 +540,7 @@ internal partial class Module1
 		}
 		if (!result)
 		{
-			ᜁ(psInfo);
+			ResetBuffer(psInfo);
 		}
 		return result;
 	}
@@ -708,7 +708,7 @@ internal partial class Module1
 	internal unsafe static bool ais(ᜉ.ᝁ.ᜄ* flags)
 	{
 		// 8232 combines the bits 8, 32 and 8192.
-		bool result = zb(flags, 8232u);
+		bool result = HasAnyFlag(flags, 8232u);
 		return result;
 	}
 
@@ -1093,14 +1093,14 @@ internal partial class Module1
 		case 6u:
 			if (sh((ᜇ.ᜮ*)psData) && *(int*)((byte*)psData + 100) == 2)
 			{
-				source = anx(psData, aab((ᜉ.t*)psData), aac((ᜉ.t*)psData), 0u);
+				source = anx(psData, GetData((ᜉ.t*)psData), GetLength((ᜉ.t*)psData), 0u);
 			}
 			break;
 		case 8u:
 			// Format 8 needs more than 14 bytes and skips the first 14.
-			if (aac((ᜉ.t*)psData) > 14 && *(int*)((byte*)psData + 100) == 1)
+			if (GetLength((ᜉ.t*)psData) > 14 && *(int*)((byte*)psData + 100) == 1)
 			{
-				source = anx(psData, aab((ᜉ.t*)psData), aac((ᜉ.t*)psData) - 14u, 14u);
+				source = anx(psData, GetData((ᜉ.t*)psData), GetLength((ᜉ.t*)psData) - 14u, 14u);
 			}
 			break;
 		case 14u:
@@ -1113,7 +1113,7 @@ internal partial class Module1
 			{
 				if ((int)acr(uFormat) == *(int*)((byte*)psData + 100) && sh((ᜇ.ᜮ*)psData))
 				{
-					source = anx(psData, aab((ᜉ.t*)psData), aac((ᜉ.t*)psData), 0u);
+					source = anx(psData, GetData((ᜉ.t*)psData), GetLength((ᜉ.t*)psData), 0u);
 				}
 			}
 			else

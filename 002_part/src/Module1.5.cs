@@ -44,7 +44,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    screenDc = ᜀ(*(int*)(fields + 480));
+                    screenDc = ᜀ_ង(*(int*)(fields + 480));
                     ᜁ(units, ᜀ(screenDc, 88));
                     *(int*)(fields + 128) = *(int*)(fields + 132) * 2;
                     // Only when both extents are negative is 124 derived from 128 with their
@@ -66,7 +66,7 @@ internal partial class Module1
                 {
                     *(int*)(fields + 416) = 8;
                 }
-                screenDc = ᜀ(*(int*)(fields + 480));
+                screenDc = ᜀ_ង(*(int*)(fields + 480));
                 ᜁ(units, ᜀ(screenDc, 88));
                 break;
         }
@@ -306,7 +306,7 @@ internal partial class Module1
     internal static unsafe bool TestBits3And5(ᜉ.ᝁ.ᜄ* flags)
     {
         // Mask 0x28 covers bits 3 and 5.
-        return zb(flags, 0x28u);
+        return HasAnyFlag(flags, 0x28u);
     }
 
     /// <summary>
@@ -376,7 +376,7 @@ internal partial class Module1
     internal static unsafe bool TestBits3And13(ᜉ.ᝁ.ᜄ* flags)
     {
         // Mask 0x2008 covers bits 3 and 13.
-        return zb(flags, 0x2008u);
+        return HasAnyFlag(flags, 0x2008u);
     }
 
     internal static unsafe bool IsMetafileFormat(ᜉ.ᝁ* image)
@@ -448,7 +448,7 @@ internal partial class Module1
         }
         else
         {
-            dc = ᜀ(0);
+            dc = ᜀ_ង(0);
         }
         *(int*)resolution = ᜀ(dc, 88);
         *(int*)((byte*)resolution + 4) = ᜀ(dc, 90);
@@ -464,8 +464,8 @@ internal partial class Module1
 
         if (ᜀ(image, (ᜁ.ᜇ)2) && HasBit16((ᜉ.ᝁ.ᜄ*)(fields + 488)))
         {
-            byte* data = aab((ᜉ.t*)image);
-            uint size = aac((ᜉ.t*)image);
+            byte* data = GetData((ᜉ.t*)image);
+            uint size = GetLength((ᜉ.t*)image);
             ᜀ((ᜉ.ᜱ*)(fields + 12), data, size);
         }
         else
@@ -480,7 +480,7 @@ internal partial class Module1
 
         // Unit mode 8 with the positive extents derived here makes ApplyUnitMode take the fixed
         // 2540 scale.
-        ᜉ(image, aab((ᜉ.t*)image), aac((ᜉ.t*)image));
+        ᜉ(image, GetData((ᜉ.t*)image), GetLength((ᜉ.t*)image));
         *(int*)(fields + 416) = 8;
         *(int*)(fields + 420) = ᜀ(2540, *(int*)(fields + 16), *(int*)(fields + 24));
         *(int*)(fields + 424) = ᜀ(2540, *(int*)(fields + 20), *(int*)(fields + 24));
@@ -628,7 +628,7 @@ internal partial class Module1
         }
 
         // The info at 136 is refreshed from the effective format, not from the requested one.
-        if (qo(*(int*)(fields + 600)))
+        if (IsValidKind(*(int*)(fields + 600)))
         {
             ᜀ(*(int*)(fields + 600), (ᜉ.n*)(fields + 136));
         }

@@ -396,12 +396,12 @@ internal partial class Module1 {
             return;
         }
         if (ᜀ(context, default(ᜁ.ᜇ))) {
-            int kind = ᜁ(data, size, 0);
+            int kind = DetectImageFormat(data, size, null);
             if (kind == 0) {
                 acn(50528264u);
                 return;
             }
-            ᜀ(context, kind);
+            SetImageFormat(context, kind);
             if (ᜀ(context, default(ᜁ.ᜇ))) {
                 acn(50528264u);
             }
@@ -697,7 +697,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ᜀ(ᜉ.ᝁ* context, ᜫ* writer, ជ* bounds, int index) {
-        ᜀ(writer, bounds, index, (ᜇ.ᜮ*)((byte*)context + 772));
+        CopyPlaceableBits(writer, bounds, index, (ᜇ.ᜮ*)((byte*)context + 772));
         sl((ᜉ.n*)((byte*)context + 604), (ᜉ.n*)((byte*)context + 276));
     }
 

@@ -213,13 +213,7 @@ internal partial class Module1
    }
    internal static unsafe void SetBits1536(ᜍ.ci.ᜁ* flags, uint bits)
    {
-      ᜀ(flags, (uint)1536, bits);
-   }
-   internal static unsafe ᜍ.ci.ᜁ* Assign(ᜍ.ci.ᜁ* flags, ᜍ.ci.ᜁ* other)
-   {
-      *(int*)flags = *(int*)other;
-      ᜍ.ci.ᜁ* result = flags;
-      return result;
+      SetMasked(flags, (uint)1536, bits);
    }
    internal static unsafe uint And(ᜍ.ci.ᜁ* flags, uint* other)
    {

@@ -557,7 +557,7 @@ internal partial class Module1
         *(int*)((nint)context + 4) = (int)window;
         if (*(int*)((nint)context + 4) != -1)
         {
-            *(int*)context = zu(*(int*)((nint)context + 4));
+            *(int*)context = (int)zu(*(int*)((nint)context + 4));
         }
         if (*(int*)context != 0)
         {

@@ -11,7 +11,7 @@ internal partial class Module1
 
 	internal static unsafe uint ᜀ(ᜋ.ភ* state, ᜋ.ទ* table, int value, [MarshalAs(UnmanagedType.U1)] bool flag)
 	{
-		uint result = ᜀ(table, value, *(int*)((nint)state + 2084), flag);
+		uint result = FindNearestEntry(table, value, *(int*)((nint)state + 2084), flag);
 		return result;
 	}
 
@@ -197,7 +197,7 @@ internal partial class Module1
 			*(int*)((nint)result + 8) = *(int*)((nint)state + 2084);
 			if (ᜎ(modes))
 			{
-				if (ᜊ(modes) && ᜀ(state, (ᜋ.ត*)((nint)state + 2120), *(int*)((nint)rect + 28), 0, result) != 0u)
+				if (ᜊ(modes) && FindNearestStop(state, (ᜋ.ត*)((nint)state + 2120), *(int*)((nint)rect + 28), 0, result) != 0u)
 				{
 					found = true;
 				}

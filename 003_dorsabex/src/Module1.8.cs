@@ -46,15 +46,15 @@ internal partial class Module1
 
         if (td())
         {
-            *alignment = ᜋ.ផ.ᜀ.Fill;
+            *alignment = global::ᜋ.ផ.ᜀ.Fill;
         }
         else if (tm())
         {
-            *alignment = ᜋ.ផ.ᜀ.End;
+            *alignment = global::ᜋ.ផ.ᜀ.End;
         }
         else
         {
-            *alignment = ᜋ.ផ.ᜀ.Start;
+            *alignment = global::ᜋ.ផ.ᜀ.Start;
         }
 
         int gap = *IntAt(state, 2448);
@@ -79,16 +79,16 @@ internal partial class Module1
         {
             *IntAt(state, 2464) = Math.Max(extent - *IntAt(first, 8) - gap, *(int*)first);
             *IntAt(state, 2468) = Math.Max(*IntAt(state, 2108) - *IntAt(first, 8) - gap, *(int*)first);
-            *alignment = ᜋ.ផ.ᜀ.Start;
+            *alignment = global::ᜋ.ផ.ᜀ.Start;
         }
         else
         {
             switch (*alignment)
             {
-                case ᜋ.ផ.ᜀ.Start:
+                case global::ᜋ.ផ.ᜀ.Start:
                     *IntAt(state, 2464) = Math.Max(*IntAt(first, 52) - *IntAt(first, 8) - gap, *(int*)first);
                     break;
-                case ᜋ.ផ.ᜀ.Fill:
+                case global::ᜋ.ផ.ᜀ.Fill:
                     {
                         *IntAt(state, 2476) = 0;
                         int overflow = 0;
@@ -110,7 +110,7 @@ internal partial class Module1
                         *IntAt(state, 2468) = *IntAt(state, 2464);
                         break;
                     }
-                case ᜋ.ផ.ᜀ.End:
+                case global::ᜋ.ផ.ᜀ.End:
                     {
                         // End example: extent 800, a last value of 600 and gap 10 give 2476 = 190,
                         // so the upper bound is the first start + 190. Negative slack clamps to 0.
@@ -133,7 +133,7 @@ internal partial class Module1
 
     internal static unsafe int SnapPosition(ᜋ.ភ* state)
     {
-        ᜌ.bi direction = ᜌ.bi.None;
+        ᜌ.bi direction = global::ᜌ.bi.None;
         ᜋ.ផ.ᜁ* busy = (ᜋ.ផ.ᜁ*)((byte*)state + 2488);
         if (ᜅ(busy))
         {
@@ -181,16 +181,16 @@ internal partial class Module1
                     // Arriving fresh or moving forward, the state stays. Arriving backward, it
                     // stays only if the position is above the lower bound; otherwise it moves to
                     // state 13 still backward, which 13 then clears.
-                    if (direction == ᜌ.bi.None || direction == ᜌ.bi.Forward)
+                    if (direction == global::ᜌ.bi.None || direction == global::ᜌ.bi.Forward)
                     {
-                        direction = ᜌ.bi.None;
+                        direction = global::ᜌ.bi.None;
                     }
                     else
                     {
                         position = agy(state, current - *IntAt(state, 2632));
                         if (position > *IntAt(state, 2460))
                         {
-                            direction = ᜌ.bi.None;
+                            direction = global::ᜌ.bi.None;
                         }
                         else
                         {
@@ -209,16 +209,16 @@ internal partial class Module1
                         *IntAt(state, 2464) = Math.Max(*IntAt(state, 2460), limit - gap);
                         // Mirror of state 12: arriving forward, it stays only if the position is
                         // below the upper bound, otherwise it moves to state 12 still forward.
-                        if (direction == ᜌ.bi.None || direction == ᜌ.bi.Backward)
+                        if (direction == global::ᜌ.bi.None || direction == global::ᜌ.bi.Backward)
                         {
-                            direction = ᜌ.bi.None;
+                            direction = global::ᜌ.bi.None;
                         }
                         else
                         {
                             position = agy(state, current - *IntAt(state, 2632));
                             if (position < *IntAt(state, 2464))
                             {
-                                direction = ᜌ.bi.None;
+                                direction = global::ᜌ.bi.None;
                             }
                             else
                             {
@@ -232,12 +232,12 @@ internal partial class Module1
                     if (delta > 0)
                     {
                         *IntAt(state, 2428) = 13;
-                        direction = ᜌ.bi.Forward;
+                        direction = global::ᜌ.bi.Forward;
                     }
                     else
                     {
                         *IntAt(state, 2428) = 12;
-                        direction = ᜌ.bi.Backward;
+                        direction = global::ᜌ.bi.Backward;
                     }
                     break;
                 case 3:
@@ -283,16 +283,16 @@ internal partial class Module1
                             *IntAt(state, 2596) = Math.Max((int)((uint)(viewport - used * pages) / (uint)(pages - 1)), 0);
                             *IntAt(state, 2460) = *(int*)item;
                         }
-                        if (direction == ᜌ.bi.None || direction == ᜌ.bi.Forward)
+                        if (direction == global::ᜌ.bi.None || direction == global::ᜌ.bi.Forward)
                         {
-                            direction = ᜌ.bi.None;
+                            direction = global::ᜌ.bi.None;
                         }
                         else
                         {
                             position = agy(state, current - *IntAt(state, 2632));
                             if (position > *IntAt(state, 2460))
                             {
-                                direction = ᜌ.bi.None;
+                                direction = global::ᜌ.bi.None;
                             }
                             else
                             {
@@ -334,16 +334,16 @@ internal partial class Module1
                             *IntAt(state, 2596) = Math.Max((int)((uint)(viewport - used * pages) / (uint)(pages - 1)), 0);
                             *IntAt(state, 2464) = *IntAt(state, 2636);
                         }
-                        if (direction == ᜌ.bi.None || direction == ᜌ.bi.Backward)
+                        if (direction == global::ᜌ.bi.None || direction == global::ᜌ.bi.Backward)
                         {
-                            direction = ᜌ.bi.None;
+                            direction = global::ᜌ.bi.None;
                         }
                         else
                         {
                             position = agy(state, current - *IntAt(state, 2632));
                             if (position < *IntAt(state, 2464))
                             {
-                                direction = ᜌ.bi.None;
+                                direction = global::ᜌ.bi.None;
                             }
                             else
                             {
@@ -356,16 +356,16 @@ internal partial class Module1
                     if (delta > 0)
                     {
                         *IntAt(state, 2428) = 16;
-                        direction = ᜌ.bi.Forward;
+                        direction = global::ᜌ.bi.Forward;
                     }
                     else
                     {
                         *IntAt(state, 2428) = 15;
-                        direction = ᜌ.bi.Backward;
+                        direction = global::ᜌ.bi.Backward;
                     }
                     break;
             }
-        } while (direction != ᜌ.bi.None);
+        } while (direction != global::ᜌ.bi.None);
 
         result = agy(state, *IntAt(state, 2616) - *IntAt(state, 2632));
         ᜅ(busy, true);

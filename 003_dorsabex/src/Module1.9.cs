@@ -852,37 +852,37 @@ internal partial class Module1
 
     internal unsafe static void SetGroup3To1(ᜍ.ch* flags)
     {
-        ᜀ(flags, 3u, 1u);
+        ReplaceBits(flags, 3u, 1u);
     }
 
     internal unsafe static void SetGroup3To2(ᜍ.ch* flags)
     {
-        ᜀ(flags, 3u, 2u);
+        ReplaceBits(flags, 3u, 2u);
     }
 
     internal unsafe static void SetGroup264To8(ᜍ.ch* flags)
     {
-        ᜀ(flags, 0x108u, 8u);
+        ReplaceBits(flags, 0x108u, 8u);
     }
 
     internal unsafe static void SetGroup264To256(ᜍ.ch* flags)
     {
-        ᜀ(flags, 0x108u, 256u);
+        ReplaceBits(flags, 0x108u, 256u);
     }
 
     internal unsafe static void SetGroup9728To512(ᜍ.ch* flags)
     {
-        ᜀ(flags, 0x2600u, 512u);
+        ReplaceBits(flags, 0x2600u, 512u);
     }
 
     internal unsafe static void SetGroup9728To1024(ᜍ.ch* flags)
     {
-        ᜀ(flags, 0x2600u, 1024u);
+        ReplaceBits(flags, 0x2600u, 1024u);
     }
 
     internal unsafe static void SetGroup9728To8192(ᜍ.ch* flags)
     {
-        ᜀ(flags, 0x2600u, 8192u);
+        ReplaceBits(flags, 0x2600u, 8192u);
     }
 
     internal unsafe static ᜍ.ch* Copy(ᜍ.ch* dest, ᜍ.ch* src)
