@@ -826,7 +826,7 @@ namespace JaldaVex
                 {
                     // With no media folder set, the Media_Test folder under the program folder is
                     // used and created when needed.
-                    path = Application.StartupPath + "\\Media_Test\\";
+                    path = Path.Combine(Application.StartupPath, "Media_Test") + Path.DirectorySeparatorChar;
                     if (!Directory.Exists(path))
                     {
                         Directory.CreateDirectory(path);

@@ -84,9 +84,15 @@ namespace TXTextControl
             get { return base.CanPaste(DataFormats.GetFormat(DataFormats.Text)) || base.CanPaste(DataFormats.GetFormat(DataFormats.Rtf)); }
         }
 
+        /// <summary>Inserts the clipboard's text in place of the selection.</summary>
+        public new void Paste()
+        {
+            SelectedText = Clipboard.GetText();
+        }
+
         public void Paste(ClipboardFormat format)
         {
-            Paste(DataFormats.GetFormat(DataFormats.Rtf));
+            Paste();
         }
 
         public void Load(string value, StringStreamType type)
