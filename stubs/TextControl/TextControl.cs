@@ -123,6 +123,7 @@ namespace TXTextControl
             value = (type == StringStreamType.HTMLFormat) ? ToHtml() : Text;
         }
 
+        /// <summary>A typed character takes the input format's colours where they are set.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (!InputFormat.TextColor.IsEmpty)
