@@ -1,6 +1,6 @@
 // Stand-in for the text-control library that HtmlEditor imports (no registry serves that word-processing
 // engine, so it is not rebuilt): a RichTextBox that does the text, selection, fonts, colours, clipboard,
-// undo, read-only and zoom, with its own small HTML load and save and pictures kept in the text.
+// read-only and zoom, with its own small HTML load and save, undo history and pictures kept in the text.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -19,6 +19,21 @@ namespace TXTextControl
         private const char FirstImageMark = '\uE000';
         private readonly List<Image> images = new List<Image>();
         private ButtonBar buttonBar;
+
+        // The edit history, kept here because Mono's RichTextBox undoes an inserted string with one
+        // character too many and runs on into the edits before it. Each edit is found by comparing the
+        // text before and after a change; consecutive typed characters make one edit.
+        private readonly Stack<Edit> undoEdits = new Stack<Edit>();
+        private readonly Stack<Edit> redoEdits = new Stack<Edit>();
+        private string lastText = "";
+        private bool replaying;
+
+        private class Edit
+        {
+            public int Start;
+            public string Removed;
+            public string Inserted;
+        }
 
         public event ImageEventHandler ImageDoubleClicked;
         public event ImageEventHandler ImageClicked;
@@ -41,6 +56,113 @@ namespace TXTextControl
         public InputFormat InputFormat { get; private set; }
         public PageSize PageSize { get; private set; }
         public MeasuringUnit PageUnit { get; set; }
+
+        public new bool CanUndo
+        {
+            get { return undoEdits.Count > 0; }
+        }
+
+        public new bool CanRedo
+        {
+            get { return redoEdits.Count > 0; }
+        }
+
+        public new void Undo()
+        {
+            if (CanUndo)
+            {
+                Edit edit = undoEdits.Pop();
+                Replay(edit.Start, edit.Inserted.Length, edit.Removed);
+                redoEdits.Push(edit);
+            }
+        }
+
+        public new void Redo()
+        {
+            if (CanRedo)
+            {
+                Edit edit = redoEdits.Pop();
+                Replay(edit.Start, edit.Removed.Length, edit.Inserted);
+                undoEdits.Push(edit);
+            }
+        }
+
+        public new void ClearUndo()
+        {
+            base.ClearUndo();
+            undoEdits.Clear();
+            redoEdits.Clear();
+            lastText = base.Text;
+        }
+
+        private void Replay(int start, int length, string text)
+        {
+            replaying = true;
+            Select(start, length);
+            SelectedText = text;
+            replaying = false;
+            lastText = base.Text;
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            string text = base.Text;
+            if (!replaying)
+            {
+                int same = 0;
+                while (same < lastText.Length && same < text.Length && lastText[same] == text[same])
+                {
+                    same++;
+                }
+                int sameEnd = 0;
+                while (sameEnd < lastText.Length - same && sameEnd < text.Length - same && lastText[lastText.Length - 1 - sameEnd] == text[text.Length - 1 - sameEnd])
+                {
+                    sameEnd++;
+                }
+                var edit = new Edit { Start = same, Removed = lastText.Substring(same, lastText.Length - same - sameEnd), Inserted = text.Substring(same, text.Length - same - sameEnd) };
+                Edit last = (undoEdits.Count > 0) ? undoEdits.Peek() : null;
+                if (last != null && redoEdits.Count == 0 && edit.Removed.Length == 0 && edit.Inserted.Length == 1 && last.Removed.Length == 0 && last.Start + last.Inserted.Length == edit.Start)
+                {
+                    last.Inserted += edit.Inserted;
+                }
+                else if (edit.Removed.Length + edit.Inserted.Length > 0)
+                {
+                    undoEdits.Push(edit);
+                    redoEdits.Clear();
+                }
+            }
+            lastText = text;
+            base.OnTextChanged(e);
+        }
+
+        /// <summary>Ctrl+Z and Ctrl+Y take back and make again the edits of this control's history.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (!ReadOnly && (keyData == (Keys.Control | Keys.Z) || keyData == (Keys.Control | Keys.Y)))
+            {
+                if (keyData == (Keys.Control | Keys.Z))
+                {
+                    Undo();
+                }
+                else
+                {
+                    Redo();
+                }
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Setting the whole text, as ResetText also does, starts the undo history again.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                ClearUndo();
+            }
+        }
 
         public new ScrollBars ScrollBars
         {

@@ -305,15 +305,21 @@ namespace JaldaVex.Tests
         public void UndoAndRedo()
         {
             Assert.False(editor.CanUndo);
+            editor.Text = "copy this";
+            editor.SelectText(5, 4);
+            editor.SelectedText = "";
             editor.Text = "one";
-            editor.SelectText(3, 0);
-            editor.SelectedText = " two";
+            Assert.False(editor.CanUndo);
+            editor.SelectText(0, 0);
+            editor.SelectedText = "two ";
             Assert.True(editor.CanUndo);
             editor.Undo();
             Assert.Equal("one", editor.Text);
             Assert.True(editor.CanRedo);
             editor.Redo();
-            Assert.Equal("one two", editor.Text);
+            Assert.Equal("two one", editor.Text);
+            editor.Clear();
+            Assert.False(editor.CanUndo);
         }
 
         [Fact]
