@@ -92,7 +92,6 @@ namespace TXTextControl
             base.ClearUndo();
             undoEdits.Clear();
             redoEdits.Clear();
-            lastText = base.Text;
         }
 
         private void Replay(int start, int length, string text)
@@ -101,7 +100,6 @@ namespace TXTextControl
             Select(start, length);
             SelectedText = text;
             replaying = false;
-            lastText = base.Text;
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -138,16 +136,14 @@ namespace TXTextControl
         /// <summary>Ctrl+Z and Ctrl+Y take back and make again the edits of this control's history.</summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (!ReadOnly && (keyData == (Keys.Control | Keys.Z) || keyData == (Keys.Control | Keys.Y)))
+            if (!ReadOnly && keyData == (Keys.Control | Keys.Z))
             {
-                if (keyData == (Keys.Control | Keys.Z))
-                {
-                    Undo();
-                }
-                else
-                {
-                    Redo();
-                }
+                Undo();
+                return true;
+            }
+            if (!ReadOnly && keyData == (Keys.Control | Keys.Y))
+            {
+                Redo();
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
