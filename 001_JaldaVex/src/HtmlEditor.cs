@@ -231,6 +231,7 @@ namespace JaldaVex
                     width = (Width - 40);
                     height = (int)(Math.Round(((double)imgFile.Size.Height / (double)imgFile.Size.Width) * (double)width));
                 }
+                imgFile.Dispose();
                 EmbedImageMarker(fileFullName, width, height);
             }
         }
@@ -693,7 +694,9 @@ namespace JaldaVex
             e.Image.SaveMode = ImageSaveMode.Filename;
             // One inch is 1440 twips; dividing by the screen DPI gives twips per pixel, for
             // example 1440 / 96 = 15.
-            Single singleLogicalInch = (Single)((double)1440 / TextControl1.CreateGraphics().DpiX);
+            Graphics graphics = TextControl1.CreateGraphics();
+            Single singleLogicalInch = (Single)((double)1440 / graphics.DpiX);
+            graphics.Dispose();
             int logicalInch = (int)Math.Round((double)singleLogicalInch);
             // Converts the image width from twips to pixels and compares it with the control width
             // less a 40-pixel margin.
@@ -893,8 +896,11 @@ namespace JaldaVex
                     // The media folder is swapped for a placeholder in both slash styles, because
                     // the HTML may hold either; SetHtml turns the placeholder back into the
                     // current folder when loading.
-                    html = html.Replace(mediaFolder.Replace("\\", "/"), "###_MEDIA_FOLDER_###");
-                    html = html.Replace(mediaFolder, "###_MEDIA_FOLDER_###");
+                    if (mediaFolder.Length > 0)
+                    {
+                        html = html.Replace(mediaFolder.Replace("\\", "/"), "###_MEDIA_FOLDER_###");
+                        html = html.Replace(mediaFolder, "###_MEDIA_FOLDER_###");
+                    }
                 }
             }
 
@@ -946,14 +952,14 @@ namespace JaldaVex
             var imageBytes = Convert.FromBase64String(base64String);
             using (var ms = new MemoryStream(imageBytes))
             {
-                var image = System.Drawing.Image.FromStream(ms); 
+                using (var image = System.Drawing.Image.FromStream(ms))
                 {
                     if (image != null)
                     {
                         string path = mediaFolder;
                         if (path.Length == 0)
                         {
-                            path = "C: \\MivaRia6_20\\Database\\Media\\";
+                            path = "C:\\MivaRia6_20\\Database\\Media\\";
                         }
                         if (Directory.Exists(path))
                         {

@@ -707,7 +707,7 @@ internal partial class Module1
                 next = offset + recordSize;
                 // A record that reaches beyond the declared file size ends the walk, and any
                 // matching record after it is never seen.
-                if (next > fileSize)
+                if (recordSize > fileSize - offset)
                 {
                     break;
                 }

@@ -875,9 +875,9 @@ internal partial class Module1
 		}
 		else
 		{
+			*((byte*)psCursor + 37) = 0;
 			alo(psCursor);
 			alm(psCursor);
-			*((byte*)psCursor + 37) = 0;
 		}
 		ᜃ(psCursor);
 	}

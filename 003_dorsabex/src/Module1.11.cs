@@ -746,7 +746,7 @@ internal partial class Module1
         if (matches)
         {
             ᜀ((ᜆ.ag*)((byte*)window + 16));
-            ᜉ((ᝁ.ᜀ*)((byte*)window + 12));
+            ᜇ((ᝁ.ᜀ*)((byte*)window + 12));
         }
         return matches;
     }
