@@ -119,7 +119,7 @@ namespace JaldaVex
                 ImageEventHandler value3 = new ImageEventHandler(this.TextControl1_ImageClicked);
                 ImageEventHandler value4 = new ImageEventHandler(this.TextControl1_ImageCreated);
                 ImageEventHandler value5 = new ImageEventHandler(this.TextControl1_ImageRightClicked);
-                EventHandler value6 = new EventHandler(this.TextControl1_SectionChanged);
+                EventHandler value6 = new EventHandler(this.TextControl1_SelectionChanged);
                 EventHandler value7 = new EventHandler(this.TextControl1_TextChanged);
                 EventHandler value8 = new EventHandler(this.TextControl1_PageChanged);
                 EventHandler value9 = new EventHandler(this.TextControl1_GotFocus);

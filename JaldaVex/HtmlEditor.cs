@@ -1,10 +1,8 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TXTextControl;
@@ -27,7 +25,7 @@ namespace JaldaVex
         public event TextContextMenuOpeningEventHandler TextContextMenuOpening;
         public event CheckPremiumVersionEventHandler CheckPremiumVersion;
         private string mediaFolder = "";
-        private string _pictureId = "";
+        private string _pictureIds = "";
         public HtmlEditor()
         {
             InitializeComponent();
@@ -50,22 +48,14 @@ namespace JaldaVex
             // can react before any font tool is used.
             if (!_IsPremiumVersion)
             {
-                CheckPremiumVersionEventHandler checkPremiumVersionEvent = CheckPremiumVersion;
-                if (checkPremiumVersionEvent != null)
-                {
-                    checkPremiumVersionEvent();
-                }
+                CheckPremiumVersion?.Invoke();
             }
         }
         private void imageButton_Click(object sender, EventArgs e)
         {
             if (!_IsPremiumVersion)
             {
-                CheckPremiumVersionEventHandler checkPremiumVersionEvent = CheckPremiumVersion;
-                if (checkPremiumVersionEvent != null)
-                {
-                    checkPremiumVersionEvent();
-                }
+                CheckPremiumVersion?.Invoke();
             }
             else
             {
@@ -76,11 +66,7 @@ namespace JaldaVex
         {
             if (!_IsPremiumVersion)
             {
-                CheckPremiumVersionEventHandler checkPremiumVersionEvent = CheckPremiumVersion;
-                if (checkPremiumVersionEvent != null)
-                {
-                    checkPremiumVersionEvent();
-                }
+                CheckPremiumVersion?.Invoke();
             }
             else
             {
@@ -103,10 +89,8 @@ namespace JaldaVex
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(ex);
-                    ProjectData.ClearProjectError();
                 }
             }
         }
@@ -114,11 +98,7 @@ namespace JaldaVex
         {
             if (!_IsPremiumVersion)
             {
-                CheckPremiumVersionEventHandler checkPremiumVersionEvent = CheckPremiumVersion;
-                if (checkPremiumVersionEvent != null)
-                {
-                    checkPremiumVersionEvent();
-                }
+                CheckPremiumVersion?.Invoke();
             }
             else
             {
@@ -137,10 +117,8 @@ namespace JaldaVex
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(ex);
-                    ProjectData.ClearProjectError();
                 }
             }
         }
@@ -201,7 +179,7 @@ namespace JaldaVex
         }
         public string GetPictureIds()
         {
-            return _pictureId;
+            return _pictureIds;
   
         }
         public void InsertImage()
@@ -229,7 +207,7 @@ namespace JaldaVex
                 if (imgFile.Size.Width > (Width - 40))
                 {
                     width = (Width - 40);
-                    height = (int)(Math.Round(((double)imgFile.Size.Height / (double)imgFile.Size.Width) * (double)width));
+                    height = (int)Math.Round((double)imgFile.Size.Height / imgFile.Size.Width * width);
                 }
                 imgFile.Dispose();
                 EmbedImageMarker(fileFullName, width, height);
@@ -241,7 +219,7 @@ namespace JaldaVex
             TextControl1.Save(out value, StringStreamType.HTMLFormat);
             // The picture id list is cleared before each export so it reflects only the pictures
             // in this document.
-            _pictureId = "";
+            _pictureIds = "";
             return ReplaceBase64Images(value);
         }
         public string SetHtml(string value)
@@ -295,8 +273,7 @@ namespace JaldaVex
             // formats are ignored.
             if (clipFormat.Name == DataFormats.Bitmap)
             {
-                ClipboardFormat cf = ClipboardFormat.RTF;
-                TextControl1.Paste(cf);
+                TextControl1.Paste(ClipboardFormat.RTF);
             }
         }
 
@@ -309,7 +286,7 @@ namespace JaldaVex
             {
                 // Each selection property falls back to an empty string, zero or a default colour
                 // when there is no selection, so callers get no null.
-                return Conversions.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.Text, "")));
+                return TextControl1.Selection != null ? TextControl1.Selection.Text : "";
             }
             set
             {
@@ -327,7 +304,7 @@ namespace JaldaVex
         {
             get
             {
-                return Conversions.ToInteger(RuntimeHelpers.GetObjectValue(Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.Length, (object)0)));
+                return TextControl1.Selection != null ? TextControl1.Selection.Length : 0;
             }
             set
             {
@@ -345,7 +322,7 @@ namespace JaldaVex
         {
             get
             {
-                return Conversions.ToInteger(RuntimeHelpers.GetObjectValue(Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.Start, (object)0)));
+                return TextControl1.Selection != null ? TextControl1.Selection.Start : 0;
             }
             set
             {
@@ -363,7 +340,7 @@ namespace JaldaVex
         {
             get
             {
-                return Conversions.ToInteger(RuntimeHelpers.GetObjectValue(Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.FontSize, (object)0)));
+                return TextControl1.Selection != null ? TextControl1.Selection.FontSize : 0;
             }
             set
             {
@@ -381,7 +358,7 @@ namespace JaldaVex
         {
             get
             {
-                return Conversions.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.FontName, "")));
+                return TextControl1.Selection != null ? TextControl1.Selection.FontName : "";
             }
             set
             {
@@ -468,8 +445,7 @@ namespace JaldaVex
         {
             get
             {
-                object obj = Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.TextBackColor, null);
-                return (obj != null) ? ((Color)obj) : new Color();
+                return TextControl1.Selection != null ? TextControl1.Selection.TextBackColor : new Color();
             }
             set
             {
@@ -487,8 +463,7 @@ namespace JaldaVex
         {
             get
             {
-                object obj = Interaction.IIf(TextControl1.Selection != null, (object)TextControl1.Selection.ForeColor, null);
-                return (obj != null) ? ((Color)obj) : new Color();
+                return TextControl1.Selection != null ? TextControl1.Selection.ForeColor : new Color();
             }
             set
             {
@@ -506,16 +481,11 @@ namespace JaldaVex
         {
             get
             {
-                Font result;
                 if (TextControl1.Selection != null)
                 {
-                    result = new Font(TextControl1.Selection.FontName, TextControl1.Selection.FontSize);
+                    return new Font(TextControl1.Selection.FontName, TextControl1.Selection.FontSize);
                 }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return null;
             }
             // Font name and size are applied separately; the size is rounded to whole points, so
             // 10.5 becomes 10 under banker's rounding.
@@ -569,10 +539,8 @@ namespace JaldaVex
                     TextControl1.Cut();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
         }
         public void Copy()
@@ -584,10 +552,8 @@ namespace JaldaVex
                     TextControl1.Copy();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
         }
         public void Paste()
@@ -596,10 +562,8 @@ namespace JaldaVex
             {
                 TextControl1.Paste();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
         }
         public bool Protect
@@ -675,12 +639,7 @@ namespace JaldaVex
         }
         private void TextControl1_ImageDoubleClicked(object sender, ImageEventArgs e)
         {
-            string fullFileName = e.Image.FileName;
-            OnImageClickedEventHandler onImageClickedEvent = OnImageClicked;
-            if (onImageClickedEvent != null)
-            {
-                onImageClickedEvent(fullFileName);
-            }
+            OnImageClicked?.Invoke(e.Image.FileName);
         }
 
         public delegate void OnImageClickedEventHandler(string fullFileName);
@@ -695,17 +654,17 @@ namespace JaldaVex
             // One inch is 1440 twips; dividing by the screen DPI gives twips per pixel, for
             // example 1440 / 96 = 15.
             Graphics graphics = TextControl1.CreateGraphics();
-            Single singleLogicalInch = (Single)((double)1440 / graphics.DpiX);
+            Single exactTwipsPerPixel = (Single)((double)1440 / graphics.DpiX);
             graphics.Dispose();
-            int logicalInch = (int)Math.Round((double)singleLogicalInch);
+            int twipsPerPixel = (int)Math.Round(exactTwipsPerPixel);
             // Converts the image width from twips to pixels and compares it with the control width
             // less a 40-pixel margin.
-            if (Single.Parse((e.Image.Size.Width / (double)logicalInch).ToString()) >= (Width - 40))
+            if (Single.Parse((e.Image.Size.Width / (double)twipsPerPixel).ToString()) >= (Width - 40))
             {
                 // Scales both axes by the same percentage so the aspect ratio holds; a 1200-pixel
                 // image in an 840-pixel control, with 800 usable pixels, scales to 800 / 1200 *
                 // 100 = 67 percent.
-                var scaleWidth = (Width - 40) / Single.Parse((e.Image.Size.Width / (double)logicalInch).ToString()) * 100;
+                var scaleWidth = (Width - 40) / Single.Parse((e.Image.Size.Width / (double)twipsPerPixel).ToString()) * 100;
                 e.Image.VerticalScaling = Convert.ToInt32(scaleWidth);
                 e.Image.HorizontalScaling = Convert.ToInt32(scaleWidth);
             }
@@ -718,21 +677,13 @@ namespace JaldaVex
         private void TextControl1_ImageRightClicked(object sender, ImageEventArgs e)
         {
         }
-        private void TextControl1_SectionChanged(object sender, EventArgs e)
+        private void TextControl1_SelectionChanged(object sender, EventArgs e)
         {
-            SelectionChangedEventHandler selectionChangedEvent = SelectionChanged;
-            if (selectionChangedEvent != null)
-            {
-                selectionChangedEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            SelectionChanged?.Invoke(sender, e);
         }
         private void TextControl1_TextChanged(object sender, EventArgs e)
         {
-            TextChangedEventHandler textChangedEvent = TextChanged;
-            if (textChangedEvent != null)
-            {
-                textChangedEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            TextChanged?.Invoke(sender, e);
         }
         /// <summary>
         /// Page changes and the Changed event are also passed on as TextChanged, so listeners see
@@ -740,51 +691,27 @@ namespace JaldaVex
         /// </summary>
         private void TextControl1_PageChanged(object sender, EventArgs e)
         {
-            TextChangedEventHandler textChangedEvent = TextChanged;
-            if (textChangedEvent != null)
-            {
-                textChangedEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            TextChanged?.Invoke(sender, e);
         }
         private void TextControl1_GotFocus(object sender, EventArgs e)
         {
-            GotFocusEventHandler gotFocusEvent = GotFocus;
-            if (gotFocusEvent != null)
-            {
-                gotFocusEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            GotFocus?.Invoke(sender, e);
         }
         private void TextControl1_KeyDown(object sender, KeyEventArgs e)
         {
-            KeyDownEventHandler keyDownEvent = KeyDown;
-            if (keyDownEvent != null)
-            {
-                keyDownEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            KeyDown?.Invoke(sender, e);
         }
         private void TextControl1_MouseClick(object sender, MouseEventArgs e)
         {
-            MouseClickEventHandler mouseClickEvent = MouseClick;
-            if (mouseClickEvent != null)
-            {
-                mouseClickEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            MouseClick?.Invoke(sender, e);
         }
         private void TextControl1_KeyUp(object sender, KeyEventArgs e)
         {
-            KeyUpEventHandler keyUpEvent = KeyUp;
-            if (keyUpEvent != null)
-            {
-                keyUpEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            KeyUp?.Invoke(sender, e);
         }
         private void TextControl1_Changed(object sender, EventArgs e)
         {
-            TextChangedEventHandler textChangedEvent = TextChanged;
-            if (textChangedEvent != null)
-            {
-                textChangedEvent(RuntimeHelpers.GetObjectValue(sender), e);
-            }
+            TextChanged?.Invoke(sender, e);
         }
         private void TextControl1_ContextMenuChanged(object sender, EventArgs e)
         {
@@ -821,7 +748,6 @@ namespace JaldaVex
         /// </summary>
         private string LoadFileIntoMediaFolder(string fullFileName)
         {
-            string result;
             if (File.Exists(fullFileName))
             {
                 string path = mediaFolder;
@@ -845,13 +771,11 @@ namespace JaldaVex
                     File.Copy(fullFileName, destinationFullName, true);
                     if (File.Exists(destinationFullName))
                     {
-                        result = destinationFullName;
-                        return result;
+                        return destinationFullName;
                     }
                 }
             }
-            result = string.Empty;
-            return result;
+            return string.Empty;
         }
         private void EmbedImageMarker(string fullFileName, int width, int height)
         {
@@ -859,7 +783,7 @@ namespace JaldaVex
             // its own size and ImageCreated scales it.
             if (width > 0 && height > 0)
             {
-                TextControl1.Append("<img src='" + fullFileName + "' width='" + Conversions.ToString(width) + "' height='" + Conversions.ToString(height) + "'></img>", StringStreamType.HTMLFormat, AppendSettings.AllowUndo);
+                TextControl1.Append("<img src='" + fullFileName + "' width='" + width.ToString() + "' height='" + height.ToString() + "'></img>", StringStreamType.HTMLFormat, AppendSettings.AllowUndo);
             }
             else
             {
@@ -868,24 +792,24 @@ namespace JaldaVex
         }
         private string ReplaceBase64Images(string html)
         {
-            MatchCollection rx = Regex.Matches(html, "src=\"(data: image/[^;]+; base64[^\"]+)", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
-            foreach (Match m in rx)
+            MatchCollection matches = Regex.Matches(html, "src=\"(data: image/[^;]+; base64[^\"]+)", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
+            foreach (Match m in matches)
             {
                 //data:image/jpg;base64,/9j/4AAQSkZJRgABAQAAAQABAAD/2wBDAA
-                string filter = m.Groups[1].Value;
+                string dataUri = m.Groups[1].Value;
                 // The MIME subtype starts 11 characters after "data:image/" and ends at
                 // ";base64,"; for "data:image/png;base64,..." this yields ".png". The regex allows
                 // whitespace, so a match without the exact "data:image/" or ";base64," text gives
                 // -1 indexes here.
-                int startIndex = filter.ToLower().IndexOf("data:image/") + 11;
-                int length = filter.ToLower().IndexOf(";base64,") - startIndex;
-                string fileExtension = "." + filter.Substring(startIndex, length);
-                startIndex = filter.ToLower().IndexOf("data:image/");
+                int startIndex = dataUri.ToLower().IndexOf("data:image/") + 11;
+                int length = dataUri.ToLower().IndexOf(";base64,") - startIndex;
+                string fileExtension = "." + dataUri.Substring(startIndex, length);
+                startIndex = dataUri.ToLower().IndexOf("data:image/");
                 // The header length adds 8 for ";base64,", so for "data:image/png;base64," the
                 // header is 22 characters and the rest is the raw Base64 payload.
-                length = filter.ToLower().IndexOf(";base64,", startIndex) + 8 - startIndex;
-                string base64Header = filter.Substring(startIndex, length); 
-                string base64String = filter.Replace(base64Header, "");
+                length = dataUri.ToLower().IndexOf(";base64,", startIndex) + 8 - startIndex;
+                string base64Header = dataUri.Substring(startIndex, length); 
+                string base64String = dataUri.Replace(base64Header, "");
                 string newFileFullName = LoadAndSaveImage(base64String, fileExtension);
                 if (File.Exists(newFileFullName))
                 {
@@ -916,14 +840,14 @@ namespace JaldaVex
             // Every numeric width and height attribute in the document is blanked and then
             // removed, not only those on images, so saved HTML carries no fixed sizes and layout
             // is decided again on load.
-            rx = Regex.Matches(html, "width=\"(\\d+)\"", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
-            foreach (Match m in rx)
+            matches = Regex.Matches(html, "width=\"(\\d+)\"", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
+            foreach (Match m in matches)
             {
                 string attribute = m.Value;
                 html = html.Replace(attribute, "width=\"\"");
             }
-            rx = Regex.Matches(html, "height=\"(\\d+)\"", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
-            foreach (Match m in rx)
+            matches = Regex.Matches(html, "height=\"(\\d+)\"", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
+            foreach (Match m in matches)
             {
                 string attribute = m.Value;
                 html = html.Replace(attribute, "height=\"\"");
@@ -946,9 +870,8 @@ namespace JaldaVex
         /// folder, and returns the path, or an empty string when the folder does not exist. Invalid
         /// Base64 or image data throws out of this method.
         /// </summary>
-        private string LoadAndSaveImage(string base64String, string extention)
+        private string LoadAndSaveImage(string base64String, string extension)
         {
-            string result;
             var imageBytes = Convert.FromBase64String(base64String);
             using (var ms = new MemoryStream(imageBytes))
             {
@@ -965,7 +888,7 @@ namespace JaldaVex
                         {
                             string imageFullFileName = "";
                             string newFileName = Guid.NewGuid().ToString("N");
-                            string ext = extention;
+                            string ext = extension;
                             // Extensions shorter than three characters, including just ".", fall
                             // back to JPEG so the saved file still has a format and a suffix.
                             if (ext.Length < 3)
@@ -983,15 +906,13 @@ namespace JaldaVex
                             Application.DoEvents();
                             if (File.Exists(imageFullFileName))
                             {
-                                result = imageFullFileName;
-                                return result;
+                                return imageFullFileName;
                             }
                         }
                     }
                 }
             }
-            result = string.Empty;
-            return result;
+            return string.Empty;
         }
 
         private bool GetPicturesOutOfHtml(string html)
@@ -1019,18 +940,18 @@ namespace JaldaVex
                         {
                             // The ids are kept as one '#'-separated string; the Contains test
                             // keeps a file that appears several times from being listed twice.
-                            if (!_pictureId.Contains(file))
+                            if (!_pictureIds.Contains(file))
                             {
-                                _pictureId += file + "#";
+                                _pictureIds += file + "#";
                             }
                         }
                     }
                 }
             }
             // Drops the trailing separator, so "a.png#b.jpg#" becomes "a.png#b.jpg".
-            if (_pictureId.EndsWith("#"))
+            if (_pictureIds.EndsWith("#"))
             {
-                _pictureId = _pictureId.Substring(0, _pictureId.Length - 1);
+                _pictureIds = _pictureIds.Substring(0, _pictureIds.Length - 1);
             }
 
             return true;
