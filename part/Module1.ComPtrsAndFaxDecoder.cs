@@ -466,7 +466,7 @@ internal partial class Module1
     /// <summary>
     /// The bounds are read as four ints at bytes 0, 4, 8 and 12 and passed to ᜀ in that order.
     /// </summary>
-    internal static unsafe void InitPlaceableHeader(ន* header, ជ* bounds, uint unitsPerInch)
+    internal static unsafe void InitPlaceableHeader(PlaceableHeader* header, Rect* bounds, uint unitsPerInch)
     {
         ᜀ(header, *(int*)bounds, *(int*)((nint)bounds + 4), *(int*)((nint)bounds + 8), *(int*)((nint)bounds + 12), unitsPerInch);
     }
@@ -624,13 +624,13 @@ internal partial class Module1
         uint copied = GetBits(metafile, size, (void*)ᜀ(buffer, size, 2u));
         return copied;
     }
-    internal static unsafe void CopyPlaceableBits(ᜫ* metafile, ជ* bounds, int unitsPerInch, ᜇ.ᜮ* buffer)
+    internal static unsafe void CopyPlaceableBits(ᜫ* metafile, Rect* bounds, int unitsPerInch, ᜇ.ᜮ* buffer)
     {
-        ន* header;
+        PlaceableHeader* header;
         uint size = GetBits(metafile, 0u, null);
         // The buffer holds the 22-byte header followed by the bits, so a 1000-byte metafile needs
         // 1022 bytes and its bits start at offset 22.
-        header = (ន*)aci(buffer, size + 22u);
+        header = (PlaceableHeader*)aci(buffer, size + 22u);
         InitPlaceableHeader(header, bounds, (uint)unitsPerInch);
         GetBits(metafile, size, (void*)((nint)header + 22));
     }
@@ -638,10 +638,10 @@ internal partial class Module1
     /// The caller must supply at least the queried size plus 22 bytes, because no length is checked
     /// here.
     /// </summary>
-    internal static unsafe void CopyPlaceableBits(ᜫ* metafile, ជ* bounds, int unitsPerInch, byte* buffer)
+    internal static unsafe void CopyPlaceableBits(ᜫ* metafile, Rect* bounds, int unitsPerInch, byte* buffer)
     {
         uint size = GetBits(metafile, 0u, null);
-        InitPlaceableHeader((ន*)buffer, bounds, (uint)unitsPerInch);
+        InitPlaceableHeader((PlaceableHeader*)buffer, bounds, (uint)unitsPerInch);
         GetBits(metafile, size, (void*)((nint)buffer + 22));
     }
     /// <summary>
@@ -667,10 +667,10 @@ internal partial class Module1
         return result;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TryGetWindowExtent(វ* metafile, ឋ* extent)
+    internal static unsafe bool TryGetWindowExtent(MetaHeader* metafile, Size* extent)
     {
         uint offset, recordSize;
-        fe* record;
+        MetaRecord* record;
         uint fileSize;
         bool found = false;
         *(int*)extent = 0;
@@ -689,7 +689,7 @@ internal partial class Module1
             byte* data = (byte*)metafile;
             while (!found && offset < fileSize)
             {
-                record = (fe*)((nint)data + (int)offset);
+                record = (MetaRecord*)((nint)data + (int)offset);
                 recordSize = fileSize - offset;
                 // At least 8 bytes must remain before a record's size and function words are read,
                 // so a truncated tail ends the walk instead of reading past fileSize.
@@ -730,7 +730,7 @@ internal partial class Module1
     /// Only records with function 38 or 1062 whose first parameter is 9 report 0. Every other
     /// record reports 1, including the 1574 case, which skips parameter 9 without playing it.
     /// </summary>
-    internal static unsafe int PlayRecord(ង* target, fd* handleTable, fe* record, int handleCount, int reserved)
+    internal static unsafe int PlayRecord(ង* target, HandleTable* handleTable, MetaRecord* record, int handleCount, int reserved)
     {
         int function;
         int result = 1;

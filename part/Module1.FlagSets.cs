@@ -121,7 +121,7 @@ partial class Module1 {
 	/// info is zeroed first so that all 24 bytes are defined even if the call fills fewer. The size
 	/// passed must match the size cleared.
 	/// </summary>
-	unsafe internal static int GetObjectInfo(ᝊ* handle, bn* info) {
+	unsafe internal static int GetObjectInfo(BitmapHandle* handle, Bitmap* info) {
 		int returnType;
 		ᜀ((void*)info, 0, (uint)24);
 		int error;
@@ -1010,40 +1010,40 @@ partial class Module1 {
 		ᜀ((void*)target, 0, (uint)16);
 		return;
 	}
-	unsafe internal static h* Construct(h* variant) {
-		ᜀ((i*)variant);
+	unsafe internal static VariantHolder* Construct(VariantHolder* variant) {
+		ᜀ((Variant*)variant);
 		return variant;
 	}
 	/// <summary>
 	/// The type tag is the 16-bit value at offset 0 and the payload starts at offset 8. Existing
 	/// contents are cleared only when the tag changes, and then before the tag is rewritten.
 	/// </summary>
-	unsafe internal static h* SetFloat(h* variant, float value) {
+	unsafe internal static VariantHolder* SetFloat(VariantHolder* variant, float value) {
 		if (*(ushort*)variant != 4) {
 			Clear(variant);
 			*(short*)variant = 4;
 		}
 		*(float*)((nint) variant + 8) = value;
-		h* result;
+		VariantHolder* result;
 		result = variant;
 		return result;
 	}
-	unsafe internal static h* SetByte(h* variant, byte value) {
+	unsafe internal static VariantHolder* SetByte(VariantHolder* variant, byte value) {
 		if (*(ushort*)variant != 17) {
 			Clear(variant);
 			*(short*)variant = 17;
 		}
 		*(byte*)((nint) variant + 8) = value;
-		h* result;
+		VariantHolder* result;
 		result = variant;
 		return result;
 	}
-	unsafe internal static void Clear(h* variant) {
-		ᜀ(api((i*)variant));
+	unsafe internal static void Clear(VariantHolder* variant) {
+		ᜀ(api((Variant*)variant));
 		return;
 	}
-	unsafe internal static void Destroy(h* variant) {
-		api((i*)variant);
+	unsafe internal static void Destroy(VariantHolder* variant) {
+		api((Variant*)variant);
 		return;
 	}
 	/// <summary>

@@ -439,7 +439,7 @@ internal partial class Module1
     /// A null deviceContext borrows a context from ᜀ(0) and releases it here. A context passed in
     /// is never released.
     /// </summary>
-    internal static unsafe void GetResolution(ᜉ.ᝁ* image, ង* deviceContext, រ* resolution)
+    internal static unsafe void GetResolution(ᜉ.ᝁ* image, ង* deviceContext, Resolution* resolution)
     {
         ង* dc;
         if (deviceContext != null)
@@ -711,9 +711,9 @@ internal partial class Module1
         return dc;
     }
 
-    internal static unsafe ᝊ* CreateBitmapChecked(ង* deviceContext, int width, int height)
+    internal static unsafe BitmapHandle* CreateBitmapChecked(ង* deviceContext, int width, int height)
     {
-        ᝊ* bitmap = aon(deviceContext, width, height);
+        BitmapHandle* bitmap = aon(deviceContext, width, height);
         if (bitmap == null)
         {
             acn(16977666u);
@@ -773,7 +773,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int UnregisterWindowClass(char* className, bf* instance)
+    internal static unsafe int UnregisterWindowClass(char* className, Instance* instance)
     {
         int result;
 
@@ -793,7 +793,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe គ* CreateWindow(uint exStyle, char* className, char* windowName, uint style, int x, int y, int width, int height, គ* parent, ឱ* menu, bf* instance, void* parameter)
+    internal static unsafe គ* CreateWindow(uint exStyle, char* className, char* windowName, uint style, int x, int y, int width, int height, គ* parent, Menu* menu, Instance* instance, void* parameter)
     {
         គ* window;
 
@@ -893,7 +893,7 @@ internal partial class Module1
         return dc;
     }
 
-    internal static unsafe ង* CreateEnhMetaFileDc(ង* referenceDc, char* fileName, ជ* bounds, char* description)
+    internal static unsafe ង* CreateEnhMetaFileDc(ង* referenceDc, char* fileName, Rect* bounds, char* description)
     {
         ង* dc;
 

@@ -3,7 +3,7 @@ internal partial class Module1 {
     /// Returns 1 when ale reports zero for the 16 bytes at both pointers, otherwise 0. Both
     /// pointers must cover at least 16 readable bytes.
     /// </summary>
-    internal static unsafe int ᜀ(g* first, g* second) {
+    internal static unsafe int ᜀ(Guid* first, Guid* second) {
         int result;
         if (ale((void*)first, (void*)second, 16u) == 0) {
             result = 1;
@@ -14,14 +14,14 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe int ᜁ(g* first, g* second) {
+    internal static unsafe int ᜁ(Guid* first, Guid* second) {
         return ᜀ(first, second);
     }
 
     /// <summary>
     /// This is the negation of ᜁ: it returns 1 when the 16-byte blocks differ.
     /// </summary>
-    internal static unsafe int ᜂ(g* first, g* second) {
+    internal static unsafe int ᜂ(Guid* first, Guid* second) {
         int result;
         if (ᜁ(first, second) == 0) {
             result = 1;
@@ -152,8 +152,8 @@ internal partial class Module1 {
         return target;
     }
 
-    internal static unsafe ᝊ* ᜀ() {
-        return default(ᝊ*);
+    internal static unsafe BitmapHandle* ᜀ() {
+        return default(BitmapHandle*);
     }
 
     internal static unsafe ᝏ* ᜀ(ᝏ* holder) {
@@ -480,7 +480,7 @@ internal partial class Module1 {
         return (*(int*)((byte*)text + 8) == 0);
     }
 
-    internal static unsafe void ᜀ(ᜉ.ᜱ* area, ឋ* size) {
+    internal static unsafe void ᜀ(ᜉ.ᜱ* area, Size* size) {
         *(int*)((byte*)area + 4) = *(int*)size;
         *(int*)((byte*)area + 8) = *(int*)((byte*)size + 4);
     }
@@ -641,7 +641,7 @@ internal partial class Module1 {
     internal static unsafe uint aaw(ᜉ.ᝁ* context, uint page, ឞ* request) {
         uint count = 0u;
         if (*(int*)((byte*)request + 6) != 0) {
-            if (!sh((ᜇ.ᜮ*)((byte*)context + 772)) || ᜁ((g*)((byte*)context + 620), (g*)((byte*)context + 292)) == 0) {
+            if (!sh((ᜇ.ᜮ*)((byte*)context + 772)) || ᜁ((Guid*)((byte*)context + 620), (Guid*)((byte*)context + 292)) == 0) {
                 acn(50529538u);
             }
             count = aau(context, request);
@@ -696,7 +696,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ᜀ(ᜉ.ᝁ* context, ᜫ* writer, ជ* bounds, int index) {
+    internal static unsafe void ᜀ(ᜉ.ᝁ* context, ᜫ* writer, Rect* bounds, int index) {
         CopyPlaceableBits(writer, bounds, index, (ᜇ.ᜮ*)((byte*)context + 772));
         sl((ᜉ.n*)((byte*)context + 604), (ᜉ.n*)((byte*)context + 276));
     }
@@ -795,8 +795,8 @@ internal partial class Module1 {
     /// The absolute page extents from +116..+128 stay in size only when the chosen resolution is
     /// zero. Any nonzero resolution replaces them with values from the bounds.
     /// </summary>
-    internal static unsafe void ᜀ(ᜉ.ᝁ* context, ឞ* request, ឋ* size) {
-        ជ* bounds = *(ជ**)((byte*)request + 40);
+    internal static unsafe void ᜀ(ᜉ.ᝁ* context, ឞ* request, Size* size) {
+        Rect* bounds = *(Rect**)((byte*)request + 40);
         int width = *(int*)((byte*)context + 124) - *(int*)((byte*)context + 116);
         if (width < 0) {
             *(int*)size = -width;

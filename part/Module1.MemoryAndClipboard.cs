@@ -456,7 +456,7 @@ internal partial class Module1
 	/// This XORs the first ten 16-bit words (bytes 0 to 19), so the checksum slot at byte 20 is
 	/// excluded. For example, words 0x0001 and 0x0003 give 0x0002.
 	/// </summary>
-	internal unsafe static ushort ᜀ(ន* psHeader)
+	internal unsafe static ushort ᜀ(PlaceableHeader* psHeader)
 	{
 		ushort* ptr = (ushort*)psHeader;
 		ushort num = 0;
@@ -474,7 +474,7 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static void ᜀ(ន* psHeader, int actions, int numActions, int width, int height, uint resolution)
+	internal unsafe static void ᜀ(PlaceableHeader* psHeader, int actions, int numActions, int width, int height, uint resolution)
 	{
 		// The header is zeroed first so bytes 4, 5 and 16 to 19 are zero before the checksum is
 		// taken. The checksum must be written last. Each value is truncated to 16 bits.
@@ -493,7 +493,7 @@ internal partial class Module1
 		bool result = false;
 		if (size >= 22)
 		{
-			ន* header = (ន*)pBlock;
+			PlaceableHeader* header = (PlaceableHeader*)pBlock;
 			if (*(int*)header == -1698247209)
 			{
 				ushort checkSum = ᜀ(header);

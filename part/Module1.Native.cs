@@ -254,15 +254,15 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ᝊ* aon(ង* A_0, int A_1, int A_2);
+    internal static extern unsafe BitmapHandle* aon(ង* A_0, int A_1, int A_2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int aop(char* A_0, bf* A_1);
+    internal static extern unsafe int aop(char* A_0, Instance* A_1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe គ* aor(uint A_0, char* A_1, char* A_2, uint A_3, int A_4, int A_5, int A_6, int A_7, គ* A_8, ឱ* A_9, bf* A_10, void* A_11);
+    internal static extern unsafe គ* aor(uint A_0, char* A_1, char* A_2, uint A_3, int A_4, int A_5, int A_6, int A_7, គ* A_8, Menu* A_9, Instance* A_10, void* A_11);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -274,7 +274,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* aou(ង* A_0, char* A_1, ជ* A_2, char* A_3);
+    internal static extern unsafe ង* aou(ង* A_0, char* A_1, Rect* A_2, char* A_3);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -282,7 +282,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int api(i* A_0);
+    internal static extern unsafe int api(Variant* A_0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -406,7 +406,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(i* A_0);
+    internal static extern unsafe void ᜀ(Variant* A_0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -422,7 +422,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜀ(sbyte* A_0, bf* A_1);
+    internal static extern unsafe int ᜀ(sbyte* A_0, Instance* A_1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -430,7 +430,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe គ* ᜀ(uint A_0, sbyte* A_1, sbyte* A_2, uint A_3, int A_4, int A_5, int A_6, int A_7, គ* A_8, ឱ* A_9, bf* A_10, void* A_11);
+    internal static extern unsafe គ* ᜀ(uint A_0, sbyte* A_1, sbyte* A_2, uint A_3, int A_4, int A_5, int A_6, int A_7, គ* A_8, Menu* A_9, Instance* A_10, void* A_11);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -542,7 +542,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(ង* A_0, fd* A_1, fe* A_2, uint A_3);
+    internal static extern unsafe void ᜀ(ង* A_0, HandleTable* A_1, MetaRecord* A_2, uint A_3);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -554,7 +554,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* ᜀ(ង* A_0, sbyte* A_1, ជ* A_2, sbyte* A_3);
+    internal static extern unsafe ង* ᜀ(ង* A_0, sbyte* A_1, Rect* A_2, sbyte* A_3);
 
     // The call sites name this ᜀ, but a managed ᜀ(void*, void*) returning another type exists and C# cannot overload on return type alone.
     [SuppressUnmanagedCodeSecurity]

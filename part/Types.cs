@@ -7,8 +7,8 @@ internal struct ah { }
 internal struct ai { }
 internal struct aj { }
 internal struct ak { }
-internal struct bf { }
-internal struct bn { }
+internal struct Instance { }
+internal struct Bitmap { }
 internal struct bt { }
 internal struct bx { }
 internal struct cs { }
@@ -38,11 +38,11 @@ internal struct eq { }
 internal struct er { }
 internal struct es { }
 internal struct et { }
-internal struct fd { }
-internal struct fe { }
-internal struct g { }
-internal struct h { }
-internal struct i { }
+internal struct HandleTable { }
+internal struct MetaRecord { }
+internal struct Guid { }
+internal struct VariantHolder { }
+internal struct Variant { }
 internal struct ᜁ {
     internal enum ᜇ {}
 }
@@ -119,23 +119,23 @@ internal struct ᜎ {
 internal struct ᜪ { }
 internal struct ᜫ { }
 internal struct ᝅ { }
-internal struct ᝊ { }
+internal struct BitmapHandle { }
 internal struct ᝏ { }
 internal struct ᝐ { }
 internal struct ᝑ { }
 internal struct គ { }
 internal struct ង { }
-internal struct ជ { }
-internal struct ឋ { }
+internal struct Rect { }
+internal struct Size { }
 internal struct ថ { }
-internal struct ន { }
+internal struct PlaceableHeader { }
 internal struct ផ { }
 internal struct ភ { }
-internal struct រ { }
-internal struct វ { }
+internal struct Resolution { }
+internal struct MetaHeader { }
 internal struct ឞ { }
 internal struct ឫ { }
-internal struct ឱ { }
+internal struct Menu { }
 internal struct ᠡ { }
 internal struct ᠴ { }
 internal struct ᡔ { }
