@@ -611,20 +611,20 @@ internal partial class Module1
         ᜉ.ᝁ* result = target;
         return result;
     }
-    internal static unsafe uint CopyBits(ᜫ* metafile, ᜇ.ᜮ* buffer)
+    internal static unsafe uint CopyBits(Metafile* metafile, ᜇ.ᜮ* buffer)
     {
         // The first call only measures. The second must return the same count, or GetBits raises.
         uint size = GetBits(metafile, 0u, null);
         uint copied = GetBits(metafile, size, (void*)aci(buffer, size));
         return copied;
     }
-    internal static unsafe uint CopyBits(ᜫ* metafile, ᜇ.ᜭ* buffer)
+    internal static unsafe uint CopyBits(Metafile* metafile, ᜇ.ᜭ* buffer)
     {
         uint size = GetBits(metafile, 0u, null);
         uint copied = GetBits(metafile, size, (void*)ᜀ(buffer, size, 2u));
         return copied;
     }
-    internal static unsafe void CopyPlaceableBits(ᜫ* metafile, Rect* bounds, int unitsPerInch, ᜇ.ᜮ* buffer)
+    internal static unsafe void CopyPlaceableBits(Metafile* metafile, Rect* bounds, int unitsPerInch, ᜇ.ᜮ* buffer)
     {
         PlaceableHeader* header;
         uint size = GetBits(metafile, 0u, null);
@@ -638,7 +638,7 @@ internal partial class Module1
     /// The caller must supply at least the queried size plus 22 bytes, because no length is checked
     /// here.
     /// </summary>
-    internal static unsafe void CopyPlaceableBits(ᜫ* metafile, Rect* bounds, int unitsPerInch, byte* buffer)
+    internal static unsafe void CopyPlaceableBits(Metafile* metafile, Rect* bounds, int unitsPerInch, byte* buffer)
     {
         uint size = GetBits(metafile, 0u, null);
         InitPlaceableHeader((PlaceableHeader*)buffer, bounds, (uint)unitsPerInch);
@@ -649,7 +649,7 @@ internal partial class Module1
     /// any count other than exactly size raises 50532865, so callers can rely on the returned count
     /// equalling size.
     /// </summary>
-    internal static unsafe uint GetBits(ᜫ* metafile, uint size, void* buffer)
+    internal static unsafe uint GetBits(Metafile* metafile, uint size, void* buffer)
     {
         uint count = aix(metafile, size, buffer);
         if (buffer == null)

@@ -918,9 +918,9 @@ internal partial class Module1
         return dc;
     }
 
-    internal static unsafe ᜫ* CopyMetaFileTo(ᜫ* source, char* fileName)
+    internal static unsafe Metafile* CopyMetaFileTo(Metafile* source, char* fileName)
     {
-        ᜫ* copy;
+        Metafile* copy;
 
         if (ni == 1)
         {

@@ -455,16 +455,16 @@ internal partial class Module1 {
         return hresult;
     }
 
-    internal static unsafe ᜫ* to() {
-        return default(ᜫ*);
+    internal static unsafe Metafile* NullMetafile() {
+        return default(Metafile*);
     }
 
-    internal static unsafe void ᜀ(ᜪ* reader) {
-        zr(reader);
+    internal static unsafe void Destroy(EnhMetafile* metafile) {
+        DeleteEnhMetafile(metafile);
     }
 
-    internal static unsafe void ᜀ(ᜫ* writer) {
-        zs(writer);
+    internal static unsafe void Destroy(Metafile* metafile) {
+        DeleteMetafile(metafile);
     }
 
     internal static unsafe ᜇ.ᜮ* ᜀ(ᜇ.ᜮ* target, ᜇ.ᜮ* source) {
@@ -696,13 +696,13 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ᜀ(ᜉ.ᝁ* context, ᜫ* writer, Rect* bounds, int index) {
-        CopyPlaceableBits(writer, bounds, index, (ᜇ.ᜮ*)((byte*)context + 772));
+    internal static unsafe void CopyMetafileBits(ᜉ.ᝁ* context, Metafile* metafile, Rect* bounds, int unitsPerInch) {
+        CopyPlaceableBits(metafile, bounds, unitsPerInch, (ᜇ.ᜮ*)((byte*)context + 772));
         sl((ᜉ.n*)((byte*)context + 604), (ᜉ.n*)((byte*)context + 276));
     }
 
-    internal static unsafe void ᜀ(ᜉ.ᝁ* context, ᜪ* reader) {
-        ᜀ(reader, (ᜇ.ᜮ*)((byte*)context + 772));
+    internal static unsafe void CopyEnhMetafileBits(ᜉ.ᝁ* context, EnhMetafile* metafile) {
+        CopyBits(metafile, (ᜇ.ᜮ*)((byte*)context + 772));
         sl((ᜉ.n*)((byte*)context + 604), (ᜉ.n*)((byte*)context + 276));
     }
 
@@ -860,8 +860,8 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜪ* tp() {
-        return default(ᜪ*);
+    internal static unsafe EnhMetafile* NullEnhMetafile() {
+        return default(EnhMetafile*);
     }
 
     internal static unsafe void ᜀ(ᜉ.u** first, ᜉ.u** second) {
@@ -946,21 +946,21 @@ internal partial class Module1 {
     /// The first call, with a null buffer, returns the required size. The second call fills a
     /// buffer of exactly that size.
     /// </summary>
-    internal static unsafe uint ᜀ(ᜪ* reader, ᜇ.ᜮ* text) {
-        uint size = ᜀ(reader, 0u, (void*)null);
-        uint result = ᜀ(reader, size, (void*)aci(text, size));
+    internal static unsafe uint CopyBits(EnhMetafile* metafile, ᜇ.ᜮ* buffer) {
+        uint size = GetBits(metafile, 0u, null);
+        uint result = GetBits(metafile, size, aci(buffer, size));
         return result;
     }
 
-    internal static unsafe uint ᜀ(ᜪ* reader, ᜇ.ᜭ* text) {
-        uint size = ᜀ(reader, 0u, (void*)null);
-        uint result = ᜀ(reader, size, (void*)ᜀ(text, size, 2u));
+    internal static unsafe uint CopyBits(EnhMetafile* metafile, ᜇ.ᜭ* buffer) {
+        uint size = GetBits(metafile, 0u, null);
+        uint result = GetBits(metafile, size, ᜀ(buffer, size, 2u));
         return result;
     }
 
-    internal static unsafe uint ᜀ(ᜪ* reader, byte* buffer) {
-        uint size = ᜀ(reader, 0u, (void*)null);
-        uint result = ᜀ(reader, size, (void*)buffer);
+    internal static unsafe uint CopyBits(EnhMetafile* metafile, byte* buffer) {
+        uint size = GetBits(metafile, 0u, null);
+        uint result = GetBits(metafile, size, buffer);
         return result;
     }
 
@@ -968,8 +968,8 @@ internal partial class Module1 {
     /// A size query with a null buffer must return a positive size. A fill must return exactly the
     /// requested size, or acn is called.
     /// </summary>
-    internal static unsafe uint ᜀ(ᜪ* reader, uint size, void* buffer) {
-        uint result = ᜀ(reader, size, (byte*)buffer);
+    internal static unsafe uint GetBits(EnhMetafile* metafile, uint size, void* buffer) {
+        uint result = ᜀ(metafile, size, (byte*)buffer);
         if (buffer == null) {
             if (result <= 0u) {
                 acn(50529792u);
@@ -981,8 +981,8 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜪ* zq(ᜪ* reader) {
-        ᜪ* result = ᜀ(reader, 0);
+    internal static unsafe EnhMetafile* CopyEnhMetafile(EnhMetafile* metafile) {
+        EnhMetafile* result = ᜀ(metafile, 0);
         return result;
     }
 }

@@ -236,22 +236,22 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int zr(ᜪ* psStr)
+	internal unsafe static int DeleteEnhMetafile(EnhMetafile* metafile)
 	{
 		int result = 0;
-		if (psStr != null)
+		if (metafile != null)
 		{
-			result = ᜁ(psStr);
+			result = ᜁ(metafile);
 		}
 		return result;
 	}
 
-	internal unsafe static int zs(ᜫ* psStr)
+	internal unsafe static int DeleteMetafile(Metafile* metafile)
 	{
 		int result = 0;
-		if (psStr != null)
+		if (metafile != null)
 		{
-			result = ᜁ(psStr);
+			result = ᜁ(metafile);
 		}
 		return result;
 	}
@@ -519,20 +519,20 @@ internal partial class Module1
 
 	/// <summary>
 	/// This reads in two passes. The first aix call with no buffer returns the size, and the second
-	/// fills a buffer of that size. The result counts only if every byte arrived and ain accepts
+	/// fills a buffer of that size. The result counts only if every byte arrived and CheckMetaHeader accepts
 	/// it; any failure resets psInfo.
 	/// </summary>
-	internal unsafe static bool ᜀ(ᜈ.ᜰ* psInfo, ᜫ* psStr)
+	internal unsafe static bool ReadMetafile(ᜈ.ᜰ* psInfo, Metafile* metafile)
 	{
 		uint num = 0u;
 		bool result = false;
 		ResetBuffer(psInfo);
-		num = aix(psStr, 0u, null);
+		num = aix(metafile, 0u, null);
 		if (num != 0)
 		{
 			*(int*)((byte*)psInfo + 12) = (int)aci((ᜇ.ᜮ*)psInfo, num);
-			*(int*)((byte*)psInfo + 16) = (int)aix(psStr, num, (byte*)*(int*)((byte*)psInfo + 12));
-			if (*(int*)((byte*)psInfo + 16) == (int)num && ain(psInfo))
+			*(int*)((byte*)psInfo + 16) = (int)aix(metafile, num, (byte*)*(int*)((byte*)psInfo + 12));
+			if (*(int*)((byte*)psInfo + 16) == (int)num && CheckMetaHeader(psInfo))
 			{
 				*(int*)((byte*)psInfo + 24) = *(int*)((byte*)psInfo + 20);
 				result = true;
@@ -550,7 +550,7 @@ internal partial class Module1
 	/// that and the bytes read. For example, 50 words and 120 bytes read give 100. The header size,
 	/// taken from ptr+2 in words, must be at least 18 and below the usable length.
 	/// </summary>
-	internal unsafe static bool ain(ᜈ.ᜰ* psInfo)
+	internal unsafe static bool CheckMetaHeader(ᜈ.ᜰ* psInfo)
 	{
 		byte* ptr = null;
 		uint num = 0u;
@@ -781,7 +781,7 @@ internal partial class Module1
 				byte* info = (byte*)adg(handle);
 				if (info != null)
 				{
-					zs((ᜫ*)*(int*)(info + 12));
+					DeleteMetafile((Metafile*)*(int*)(info + 12));
 					akw(handle);
 				}
 				rl(handle);
@@ -792,7 +792,7 @@ internal partial class Module1
 				rl(handle);
 				break;
 			case 12u:
-				zr((ᜪ*)handle);
+				DeleteEnhMetafile((EnhMetafile*)handle);
 				break;
 			case 2u:
 			case 3u:

@@ -150,7 +150,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint aix(ᜫ* A_0, uint A_1, void* A_2);
+    internal static extern unsafe uint aix(Metafile* A_0, uint A_1, void* A_2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -278,7 +278,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ᜫ* aov(ᜫ* A_0, char* A_1);
+    internal static extern unsafe Metafile* aov(Metafile* A_0, char* A_1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -522,15 +522,15 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ᜪ* ᜀ(ᜪ* A_0, int A_1);
+    internal static extern unsafe EnhMetafile* ᜀ(EnhMetafile* A_0, int A_1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint ᜀ(ᜪ* A_0, uint A_1, byte* A_2);
+    internal static extern unsafe uint ᜀ(EnhMetafile* A_0, uint A_1, byte* A_2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ᜫ* ᜀ(ᜫ* A_0, sbyte* A_1);
+    internal static extern unsafe Metafile* ᜀ(Metafile* A_0, sbyte* A_1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -640,11 +640,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜁ(ᜪ* A_0);
+    internal static extern unsafe int ᜁ(EnhMetafile* A_0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜁ(ᜫ* A_0);
+    internal static extern unsafe int ᜁ(Metafile* A_0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]

@@ -116,8 +116,8 @@ internal struct ᜎ {
     internal struct ᡍ { }
     internal struct ᡎ { }
 }
-internal struct ᜪ { }
-internal struct ᜫ { }
+internal struct EnhMetafile { }
+internal struct Metafile { }
 internal struct ᝅ { }
 internal struct BitmapHandle { }
 internal struct ᝏ { }
