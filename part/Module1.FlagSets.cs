@@ -596,7 +596,7 @@ partial class Module1 {
 		ᜀ(target, HasExtendedFlag(target));
 		return;
 	}
-	unsafe internal static void ApplyKind(ᜉ.ᝁ.ᜀ.ab kind, គ* control, uint code, int data) {
+	unsafe internal static void ApplyKind(ᜉ.ᝁ.ᜀ.ab kind, Window* control, uint code, int data) {
 		ᜉ.ᝁ.ᜀ.ab currentKind;
 		currentKind = kind;
 		// Any kind other than ᜀ leaves control untouched.

@@ -691,7 +691,7 @@ internal partial class Module1
     /// <summary>
     /// Every checked creator raises the same code, 16977666, when it gets null.
     /// </summary>
-    internal static unsafe ង* GetDcChecked(គ* window)
+    internal static unsafe ង* GetDcChecked(Window* window)
     {
         ង* dc = app(window);
         if (dc == null)
@@ -793,9 +793,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe គ* CreateWindow(uint exStyle, char* className, char* windowName, uint style, int x, int y, int width, int height, គ* parent, Menu* menu, Instance* instance, void* parameter)
+    internal static unsafe Window* CreateWindow(uint exStyle, char* className, char* windowName, uint style, int x, int y, int width, int height, Window* parent, Menu* menu, Instance* instance, void* parameter)
     {
-        គ* window;
+        Window* window;
 
         if (ni == 1)
         {

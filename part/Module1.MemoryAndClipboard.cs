@@ -814,9 +814,9 @@ internal partial class Module1
 		ᜀ(psItem, 0u, null);
 	}
 
-	internal unsafe static គ* ᜀ(ᜎ.ᡎ* psCursor)
+	internal unsafe static Window* ᜀ(ᜎ.ᡎ* psCursor)
 	{
-		គ* result = (គ*)*(int*)((byte*)psCursor + 28);
+		Window* result = (Window*)*(int*)((byte*)psCursor + 28);
 		return result;
 	}
 
@@ -848,15 +848,15 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int ᜀ(ᜎ.ᡎ* psCursor, គ* bitmap)
+	internal unsafe static int ᜀ(ᜎ.ᡎ* psCursor, Window* owner)
 	{
 		ᜂ(psCursor);
 		int result = 0;
-		// The attach succeeds only when nothing is attached and the bitmap is null or passes aok.
-		if (*((byte*)psCursor + 36) == 0 && (bitmap == null || aok(bitmap) != 0))
+		// The attach succeeds only when nothing is attached and the owner is null or passes aok.
+		if (*((byte*)psCursor + 36) == 0 && (owner == null || aok(owner) != 0))
 		{
 			*((byte*)psCursor + 36) = 1;
-			*(int*)((byte*)psCursor + 24) = (int)bitmap;
+			*(int*)((byte*)psCursor + 24) = (int)owner;
 			result = 1;
 		}
 		ᜃ(psCursor);
@@ -886,7 +886,7 @@ internal partial class Module1
 	{
 		bool result = true;
 		// An image that is missing or fails aok clears both +28 and +32.
-		if (*(int*)((byte*)psCursor + 28) == 0 || aok((គ*)*(int*)((byte*)psCursor + 28)) == 0)
+		if (*(int*)((byte*)psCursor + 28) == 0 || aok((Window*)*(int*)((byte*)psCursor + 28)) == 0)
 		{
 			*(int*)((byte*)psCursor + 28) = 0;
 			*(int*)((byte*)psCursor + 32) = 0;
@@ -949,16 +949,16 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ᜀ(គ* bitmap, bool own)
+	internal unsafe static void ᜀ(Window* window, bool own)
 	{
 		if (own)
 		{
 			if (ᡭ != null)
 			{
-				alr(ᡭ, bitmap);
+				alr(ᡭ, window);
 			}
 		}
-		else if ((void*)bitmap == (void*)alt(true))
+		else if ((void*)window == (void*)alt(true))
 		{
 			ᜀ(true);
 		}
@@ -1056,7 +1056,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int alu(គ* bitmap, bool own)
+	internal unsafe static int alu(Window* owner, bool own)
 	{
 		int result;
 		if (own)
@@ -1064,7 +1064,7 @@ internal partial class Module1
 			int num;
 			if (ᡭ != null)
 			{
-				num = ᜀ(ᡭ, bitmap);
+				num = ᜀ(ᡭ, owner);
 			}
 			else
 			{
@@ -1074,7 +1074,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = ᜁ(bitmap);
+			result = ᜁ(owner);
 		}
 		return result;
 	}

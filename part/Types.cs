@@ -123,7 +123,7 @@ internal struct BitmapHandle { }
 internal struct ᝏ { }
 internal struct ᝐ { }
 internal struct ᝑ { }
-internal struct គ { }
+internal struct Window { }
 internal struct ង { }
 internal struct Rect { }
 internal struct Size { }
