@@ -152,16 +152,16 @@ internal partial class Module1 {
         return target;
     }
 
-    internal static unsafe BitmapHandle* ᜀ() {
+    internal static unsafe BitmapHandle* NullBitmap() {
         return default(BitmapHandle*);
     }
 
-    internal static unsafe ᝏ* ᜀ(ᝏ* holder) {
+    internal static unsafe ᝏ* ComPtrInit(ᝏ* holder) {
         *((int*)holder) = 0;
         return holder;
     }
 
-    internal static unsafe void ul(ᝏ* holder) {
+    internal static unsafe void ComPtrRelease(ᝏ* holder) {
         ᜁ(holder);
     }
 
@@ -169,7 +169,7 @@ internal partial class Module1 {
     /// ᜁ runs on the current value before the slot is zeroed, so the address handed out always
     /// starts empty.
     /// </summary>
-    internal static unsafe ᝐ** um(ᝏ* holder) {
+    internal static unsafe ᝐ** ComPtrReleaseAndGetAddress(ᝏ* holder) {
         ᜁ(holder);
         *((int*)holder) = 0;
         return (ᝐ**)holder;
@@ -178,102 +178,102 @@ internal partial class Module1 {
     /// <summary>
     /// A zero slot goes to qs before the pointer is read.
     /// </summary>
-    internal static unsafe ᝐ* un(ᝏ* holder) {
+    internal static unsafe ᝐ* ComPtrDeref(ᝏ* holder) {
         if (*((int*)holder) == 0) {
             qs(-2147467261);
         }
         return *(ᝐ**)holder;
     }
 
-    internal static unsafe ᝑ* ᜀ(ᝑ* holder) {
+    internal static unsafe ᝑ* ComPtrInit(ᝑ* holder) {
         *((int*)holder) = 0;
         return holder;
     }
 
-    internal static unsafe void uo(ᝑ* holder) {
+    internal static unsafe void ComPtrRelease(ᝑ* holder) {
         ᜁ(holder);
     }
 
-    internal static unsafe ac** up(ᝑ* holder) {
+    internal static unsafe ac** ComPtrReleaseAndGetAddress(ᝑ* holder) {
         ᜁ(holder);
         *((int*)holder) = 0;
         return (ac**)holder;
     }
 
-    internal static unsafe ac* uq(ᝑ* holder) {
+    internal static unsafe ac* ComPtrDeref(ᝑ* holder) {
         if (*((int*)holder) == 0) {
             qs(-2147467261);
         }
         return *(ac**)holder;
     }
 
-    internal static unsafe ad* ᜀ(ad* holder) {
+    internal static unsafe ad* ComPtrInit(ad* holder) {
         *((int*)holder) = 0;
         return holder;
     }
 
-    internal static unsafe void ur(ad* holder) {
+    internal static unsafe void ComPtrRelease(ad* holder) {
         ᜁ(holder);
     }
 
-    internal static unsafe ae** us(ad* holder) {
+    internal static unsafe ae** ComPtrReleaseAndGetAddress(ad* holder) {
         ᜁ(holder);
         *((int*)holder) = 0;
         return (ae**)holder;
     }
 
-    internal static unsafe ae* ut(ad* holder) {
+    internal static unsafe ae* ComPtrDeref(ad* holder) {
         if (*((int*)holder) == 0) {
             qs(-2147467261);
         }
         return *(ae**)holder;
     }
 
-    internal static unsafe ag* ᜀ(ag* holder) {
+    internal static unsafe ag* ComPtrInit(ag* holder) {
         *((int*)holder) = 0;
         return holder;
     }
 
-    internal static unsafe void uw(ag* holder) {
+    internal static unsafe void ComPtrRelease(ag* holder) {
         ᜁ(holder);
     }
 
-    internal static unsafe ah** ux(ag* holder) {
+    internal static unsafe ah** ComPtrReleaseAndGetAddress(ag* holder) {
         ᜁ(holder);
         *((int*)holder) = 0;
         return (ah**)holder;
     }
 
-    internal static unsafe ah* uy(ag* holder) {
+    internal static unsafe ah* ComPtrDeref(ag* holder) {
         if (*((int*)holder) == 0) {
             qs(-2147467261);
         }
         return *(ah**)holder;
     }
 
-    internal static unsafe ai* ᜀ(ᝅ* holder) {
+    internal static unsafe ai* ComPtrDeref(ᝅ* holder) {
         if (*((int*)holder) == 0) {
             qs(-2147467261);
         }
         return *(ai**)holder;
     }
 
-    internal static unsafe aj* ᜀ(aj* holder) {
+    internal static unsafe aj* ComPtrInit(aj* holder) {
         *((int*)holder) = 0;
         return holder;
     }
 
-    internal static unsafe void vf(aj* holder) {
+    internal static unsafe void ComPtrRelease(aj* holder) {
         ᜁ(holder);
     }
 
-    internal static unsafe ak** vg(aj* holder) {
+    internal static unsafe ak** ComPtrReleaseAndGetAddress(aj* holder) {
         ᜁ(holder);
         *((int*)holder) = 0;
         return (ak**)holder;
     }
 
-    internal static unsafe ak* vh(aj* holder) {
+    internal static unsafe ak* ComPtrDeref(aj* holder) {
         if (*((int*)holder) == 0) {
             qs(-2147467261);
         }
