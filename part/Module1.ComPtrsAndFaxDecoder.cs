@@ -464,11 +464,11 @@ internal partial class Module1
         ResetState(buffer);
     }
     /// <summary>
-    /// The bounds are read as four ints at bytes 0, 4, 8 and 12 and passed to ᜀ in that order.
+    /// The bounds are read as four ints at bytes 0, 4, 8 and 12 and passed to WritePlaceableHeader in that order.
     /// </summary>
     internal static unsafe void InitPlaceableHeader(PlaceableHeader* header, Rect* bounds, uint unitsPerInch)
     {
-        ᜀ(header, *(int*)bounds, *(int*)((nint)bounds + 4), *(int*)((nint)bounds + 8), *(int*)((nint)bounds + 12), unitsPerInch);
+        WritePlaceableHeader(header, *(int*)bounds, *(int*)((nint)bounds + 4), *(int*)((nint)bounds + 8), *(int*)((nint)bounds + 12), unitsPerInch);
     }
     /// <summary>
     /// MarshalAs U1 returns the bool to native callers as a single byte.

@@ -502,7 +502,7 @@ internal partial class Module1
             }
             else if (length >= 4u)
             {
-                if (ᜀ(data, length, false))
+                if (IsPlaceableMetafile(data, length, false))
                 {
                     format = 3;
                 }
@@ -521,7 +521,7 @@ internal partial class Module1
                     {
                         format = 4;
                     }
-                    else if (ᜀ(data, length))
+                    else if (IsEnhMetafileHeader(data, length))
                     {
                         format = 7;
                     }

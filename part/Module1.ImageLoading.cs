@@ -441,10 +441,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The data is stored in the settings at +104 only after zc accepts its header.
+    /// The data is stored in the settings at +104 only after ReadEnhMetafileHeader accepts its header.
     /// </summary>
     internal static unsafe void ᜄ(ᜉ.ᝁ* context, byte* data, uint size) {
-        if (zc(context, data, size)) {
+        if (ReadEnhMetafileHeader(context, data, size)) {
             ᜁ((ᜉ.aa*)((byte*)context + 104), data, size);
         }
     }
@@ -876,7 +876,7 @@ internal partial class Module1 {
         acc(item);
     }
 
-    internal static unsafe bool ᜀ(byte* data, uint size) {
+    internal static unsafe bool IsEnhMetafileHeader(byte* data, uint size) {
         bool isValid;
         // The size test runs first, so the reads at offsets 0 and 40 stay inside the buffer. At
         // least 88 bytes are required.
@@ -889,14 +889,14 @@ internal partial class Module1 {
         return isValid;
     }
 
-    internal static unsafe bool zc(ᜉ.ᝁ* context, byte* data, uint size) {
+    internal static unsafe bool ReadEnhMetafileHeader(ᜉ.ᝁ* context, byte* data, uint size) {
         bool result = false;
         ឫ* header;
         double scale;
         ᜉ.ឮ* record;
         ᜉ.ឬ* comment;
         int dpi;
-        if (!ᜀ(data, size)) {
+        if (!IsEnhMetafileHeader(data, size)) {
         }
         else {
             header = (ឫ*)data;

@@ -456,7 +456,7 @@ internal partial class Module1
 	/// This XORs the first ten 16-bit words (bytes 0 to 19), so the checksum slot at byte 20 is
 	/// excluded. For example, words 0x0001 and 0x0003 give 0x0002.
 	/// </summary>
-	internal unsafe static ushort ᜀ(PlaceableHeader* psHeader)
+	internal unsafe static ushort PlaceableChecksum(PlaceableHeader* psHeader)
 	{
 		ushort* ptr = (ushort*)psHeader;
 		ushort num = 0;
@@ -474,21 +474,21 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static void ᜀ(PlaceableHeader* psHeader, int actions, int numActions, int width, int height, uint resolution)
+	internal unsafe static void WritePlaceableHeader(PlaceableHeader* psHeader, int left, int top, int right, int bottom, uint resolution)
 	{
 		// The header is zeroed first so bytes 4, 5 and 16 to 19 are zero before the checksum is
 		// taken. The checksum must be written last. Each value is truncated to 16 bits.
 		ᜀ((void*)psHeader, 0, 22u);
 		*(int*)psHeader = -1698247209;
-		*(short*)((byte*)psHeader + 6) = (short)actions;
-		*(short*)((byte*)psHeader + 8) = (short)numActions;
-		*(short*)((byte*)psHeader + 10) = (short)width;
-		*(short*)((byte*)psHeader + 12) = (short)height;
+		*(short*)((byte*)psHeader + 6) = (short)left;
+		*(short*)((byte*)psHeader + 8) = (short)top;
+		*(short*)((byte*)psHeader + 10) = (short)right;
+		*(short*)((byte*)psHeader + 12) = (short)bottom;
 		*(short*)((byte*)psHeader + 14) = (short)resolution;
-		*(ushort*)((byte*)psHeader + 20) = ᜀ(psHeader);
+		*(ushort*)((byte*)psHeader + 20) = PlaceableChecksum(psHeader);
 	}
 
-	internal unsafe static bool ᜀ(byte* pBlock, uint size, bool fixCheckSum)
+	internal unsafe static bool IsPlaceableMetafile(byte* pBlock, uint size, bool fixCheckSum)
 	{
 		bool result = false;
 		if (size >= 22)
@@ -496,7 +496,7 @@ internal partial class Module1
 			PlaceableHeader* header = (PlaceableHeader*)pBlock;
 			if (*(int*)header == -1698247209)
 			{
-				ushort checkSum = ᜀ(header);
+				ushort checkSum = PlaceableChecksum(header);
 				ushort* stored = (ushort*)((byte*)header + 20);
 				// A stored checksum of 0 is accepted without comparison and is filled in only when
 				// fixCheckSum is set.
