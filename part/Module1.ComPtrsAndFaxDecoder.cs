@@ -713,11 +713,11 @@ internal partial class Module1
                 }
                 // Only the first record whose function word is 524 is used. Its parameter at byte
                 // 8 goes into the first extent value and the one at byte 6 into the second. Both
-                // are read as unsigned 16-bit values before ᜀ scales them with 300 and 2540.
+                // are read as unsigned 16-bit values before MulDiv scales them with 300 and 2540.
                 if (*(ushort*)((nint)record + 4) == 524)
                 {
-                    *(int*)extent = ᜀ((int)(*(ushort*)((nint)record + 8)), 300, 2540);
-                    *(int*)((nint)extent + 4) = ᜀ((int)(*(ushort*)((nint)record + 6)), 300, 2540);
+                    *(int*)extent = MulDiv((int)(*(ushort*)((nint)record + 8)), 300, 2540);
+                    *(int*)((nint)extent + 4) = MulDiv((int)(*(ushort*)((nint)record + 6)), 300, 2540);
                     found = true;
                 }
                 offset = next;
@@ -770,12 +770,12 @@ internal partial class Module1
         return played;
     }
     /// <summary>
-    /// value * factor and percent * 100 are 32-bit int products formed before ᜀ sees them, so large
+    /// value * factor and percent * 100 are 32-bit int products formed before MulDiv sees them, so large
     /// inputs wrap in an unchecked context.
     /// </summary>
     internal static int Scale(int value, int percent, int factor, int resolution)
     {
-        int scaled = ᜀ(value * factor, resolution, percent * 100);
+        int scaled = MulDiv(value * factor, resolution, percent * 100);
         return scaled;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

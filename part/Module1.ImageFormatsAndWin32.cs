@@ -51,7 +51,7 @@ internal partial class Module1
                     // ratio. Mixed signs copy 128 as it is.
                     if (*(int*)(fields + 420) < 0 && *(int*)(fields + 424) < 0)
                     {
-                        *(int*)(fields + 124) = ᜀ(*(int*)(fields + 128), *(int*)(fields + 420), *(int*)(fields + 424));
+                        *(int*)(fields + 124) = MulDiv(*(int*)(fields + 128), *(int*)(fields + 420), *(int*)(fields + 424));
                     }
                     else
                     {
@@ -482,8 +482,8 @@ internal partial class Module1
         // 2540 scale.
         ᜉ(image, GetData((ᜉ.t*)image), GetLength((ᜉ.t*)image));
         *(int*)(fields + 416) = 8;
-        *(int*)(fields + 420) = ᜀ(2540, *(int*)(fields + 16), *(int*)(fields + 24));
-        *(int*)(fields + 424) = ᜀ(2540, *(int*)(fields + 20), *(int*)(fields + 24));
+        *(int*)(fields + 420) = MulDiv(2540, *(int*)(fields + 16), *(int*)(fields + 24));
+        *(int*)(fields + 424) = MulDiv(2540, *(int*)(fields + 20), *(int*)(fields + 24));
     }
 
     /// <summary>
@@ -747,7 +747,7 @@ internal partial class Module1
     /// </summary>
     internal static int ScaleValue(int value, int divisor, int numerator, int multiplier)
     {
-        int result = ᜀ(value * numerator, multiplier, divisor * 100);
+        int result = MulDiv(value * numerator, multiplier, divisor * 100);
         return result;
     }
 

@@ -571,7 +571,7 @@ internal partial class Module1 {
     /// This rounds half away from zero: 2.5 gives 3, -2.5 gives -3, and 0 gives 0. The cast then
     /// truncates toward zero.
     /// </summary>
-    internal static int ᜀ(double value) {
+    internal static int Round(double value) {
         double rounded;
         if (value > 0) {
             rounded = value + 0.5;
@@ -825,8 +825,8 @@ internal partial class Module1 {
         if (resolution != 0) {
             uint boundsWidth = (uint)(*(int*)((byte*)bounds + 8) - *(int*)bounds);
             uint boundsHeight = (uint)(*(int*)((byte*)bounds + 12) - *(int*)((byte*)bounds + 4));
-            *(int*)size = ᜀ((int)boundsWidth, (int)resolution, 1440);
-            *(int*)((byte*)size + 4) = ᜀ((int)boundsHeight, (int)resolution, 1440);
+            *(int*)size = MulDiv((int)boundsWidth, (int)resolution, 1440);
+            *(int*)((byte*)size + 4) = MulDiv((int)boundsHeight, (int)resolution, 1440);
         }
     }
 
@@ -903,7 +903,7 @@ internal partial class Module1 {
             if (*(int*)((byte*)header + 72) > 0 && *(int*)((byte*)header + 80) > 0) {
                 // Both values must be positive, which avoids division by zero. For example, 2400
                 // and 203 give 25.4 * 2400 / 203 = 300.3, which rounds to 300.
-                dpi = ᜀ(25.4 * (*(int*)((byte*)header + 72)) / (*(int*)((byte*)header + 80)));
+                dpi = Round(25.4 * (*(int*)((byte*)header + 72)) / (*(int*)((byte*)header + 80)));
             }
             else {
                 dpi = 0;
@@ -930,10 +930,10 @@ internal partial class Module1 {
             // Header coordinates are multiplied by resolution / 2540. For example, 21000 at 300
             // gives 21000 * 300 / 2540 = 2480.3, which rounds to 2480.
             scale = *(int*)((byte*)context + 132) / 2540.0;
-            *(int*)((byte*)context + 120) = ᜀ(*(int*)((byte*)header + 28) * scale);
-            *(int*)((byte*)context + 116) = ᜀ(*(int*)((byte*)header + 24) * scale);
-            *(int*)((byte*)context + 128) = ᜀ(*(int*)((byte*)header + 36) * scale);
-            *(int*)((byte*)context + 124) = ᜀ(*(int*)((byte*)header + 32) * scale);
+            *(int*)((byte*)context + 120) = Round(*(int*)((byte*)header + 28) * scale);
+            *(int*)((byte*)context + 116) = Round(*(int*)((byte*)header + 24) * scale);
+            *(int*)((byte*)context + 128) = Round(*(int*)((byte*)header + 36) * scale);
+            *(int*)((byte*)context + 124) = Round(*(int*)((byte*)header + 32) * scale);
             *(int*)((byte*)context + 416) = 8;
             *(int*)((byte*)context + 420) = *(int*)((byte*)header + 32) - *(int*)((byte*)header + 24);
             *(int*)((byte*)context + 424) = *(int*)((byte*)header + 36) - *(int*)((byte*)header + 28);
