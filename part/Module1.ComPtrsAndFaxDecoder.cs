@@ -32,7 +32,7 @@ internal partial class Module1
                 errorCode = 201523209u;
                 break;
         }
-        acn(errorCode);
+        ThrowError(errorCode);
     }
     /// <summary>
     /// This maps four of the same HRESULTs to different product codes and has no entries for the
@@ -55,7 +55,7 @@ internal partial class Module1
                 errorCode = 167973120u;
                 break;
         }
-        acn(errorCode);
+        ThrowError(errorCode);
     }
     /// <summary>
     /// The slot holds one 4-byte pointer, and zero means empty.
@@ -86,13 +86,13 @@ internal partial class Module1
         return address;
     }
     /// <summary>
-    /// An empty slot is first reported through qs with -2147467261. ComPtrGet makes no such check.
+    /// An empty slot is first reported through ThrowHResult with -2147467261. ComPtrGet makes no such check.
     /// </summary>
     internal static unsafe dy* ComPtrDeref(dx* pointer)
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         dy* instance = (dy*)*(int*)pointer;
         return instance;
@@ -133,7 +133,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         ភ* instance = (ភ*)*(int*)pointer;
         return instance;
@@ -158,7 +158,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         eb* instance = (eb*)*(int*)pointer;
         return instance;
@@ -188,7 +188,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         ed* instance = (ed*)*(int*)pointer;
         return instance;
@@ -213,7 +213,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         ef* instance = (ef*)*(int*)pointer;
         return instance;
@@ -243,7 +243,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         eh* instance = (eh*)*(int*)pointer;
         return instance;
@@ -268,7 +268,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         ej* instance = (ej*)*(int*)pointer;
         return instance;
@@ -298,7 +298,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         el* instance = (el*)*(int*)pointer;
         return instance;
@@ -337,7 +337,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         en* instance = (en*)*(int*)pointer;
         return instance;
@@ -362,7 +362,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         ep* instance = (ep*)*(int*)pointer;
         return instance;
@@ -387,7 +387,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         er* instance = (er*)*(int*)pointer;
         return instance;
@@ -417,7 +417,7 @@ internal partial class Module1
     {
         if (*(int*)pointer == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         et* instance = (et*)*(int*)pointer;
         return instance;
@@ -656,12 +656,12 @@ internal partial class Module1
         {
             if (count <= 0u)
             {
-                acn(50532864u);
+                ThrowError(50532864u);
             }
         }
         else if (count != size)
         {
-            acn(50532865u);
+            ThrowError(50532865u);
         }
         uint result = count;
         return result;
@@ -942,7 +942,7 @@ internal partial class Module1
                 {
                     if (status != -2)
                     {
-                        acn(5319u);
+                        ThrowError(5319u);
                     }
                     break;
                 }
@@ -1085,7 +1085,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    acn(5319u);
+                    ThrowError(5319u);
                 }
             }
         } while (NextRow(decoder));
@@ -1152,7 +1152,7 @@ internal partial class Module1
                     *(int*)((nint)decoder + 308) = 0;
                     break;
                 }
-                acn(5319u);
+                ThrowError(5319u);
             }
         }
     }
@@ -1203,7 +1203,7 @@ internal partial class Module1
         }
         else
         {
-            acn(5319u);
+            ThrowError(5319u);
         }
     }
     internal static unsafe void ResetCounters(ᜌ.ᠢ* decoder)
@@ -1282,7 +1282,7 @@ internal partial class Module1
     {
         if (length > (uint)(*(int*)((nint)decoder + 260)))
         {
-            acn(5309u);
+            ThrowError(5309u);
         }
     }
     internal static unsafe void ApplyStoredSetting(ᜌ.ᠢ* decoder)

@@ -104,14 +104,14 @@ partial class Module1 {
 		return;
 	}
 	/// <summary>
-	/// Asks for the size first with a null destination. A size of 0 or uint.MaxValue goes to acn
+	/// Asks for the size first with a null destination. A size of 0 or uint.MaxValue goes to ThrowError
 	/// instead of being allocated.
 	/// </summary>
 	unsafe internal static void ReadIntoBuffer(void* source, ᜇ.ᜮ* buffer) {
 		uint left;
 		left = ᜀ_uint(source, (void*)0);
 		if (left == 0 || left == uint.MaxValue) {
-			acn((uint)67305478);
+			ThrowError((uint)67305478);
 		}
 		// The storage is sized to exactly the length reported by the first call.
 		ᜀ(source, aci(buffer, left), left, (uint)67305475, (void*)0);
@@ -1039,7 +1039,7 @@ partial class Module1 {
 		return result;
 	}
 	unsafe internal static void Clear(VariantHolder* variant) {
-		ᜀ(api((Variant*)variant));
+		ThrowIfFailed(api((Variant*)variant));
 		return;
 	}
 	unsafe internal static void Destroy(VariantHolder* variant) {

@@ -164,7 +164,7 @@ internal partial class Module1
         // Reading a null holder raises error -2147467261 instead of returning null.
         if (*(int*)holder == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         bt* value = *(bt**)holder;
         return value;
@@ -201,7 +201,7 @@ internal partial class Module1
     {
         if (*(int*)holder == 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         ᡖ* value = *(ᡖ**)holder;
         return value;
@@ -213,7 +213,7 @@ internal partial class Module1
         // dereference.
         if (other != 0)
         {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(int*)holder == 0;
     }
@@ -696,7 +696,7 @@ internal partial class Module1
         ង* dc = app(window);
         if (dc == null)
         {
-            acn(16977666u);
+            ThrowError(16977666u);
         }
         return dc;
     }
@@ -706,7 +706,7 @@ internal partial class Module1
         ង* dc = ach(deviceContext);
         if (dc == null)
         {
-            acn(16977666u);
+            ThrowError(16977666u);
         }
         return dc;
     }
@@ -716,7 +716,7 @@ internal partial class Module1
         BitmapHandle* bitmap = aon(deviceContext, width, height);
         if (bitmap == null)
         {
-            acn(16977666u);
+            ThrowError(16977666u);
         }
         return bitmap;
     }
@@ -726,7 +726,7 @@ internal partial class Module1
         ង* dc = CreateMetaFileDc(null);
         if (dc == null)
         {
-            acn(16977666u);
+            ThrowError(16977666u);
         }
         return dc;
     }
@@ -736,7 +736,7 @@ internal partial class Module1
         ង* dc = CreateEnhMetaFileDc(null, null, null, null);
         if (dc == null)
         {
-            acn(16977666u);
+            ThrowError(16977666u);
         }
         return dc;
     }

@@ -33,11 +33,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Only negative codes reach qs. Zero and positive codes return quietly.
+    /// Only negative codes reach ThrowHResult. Zero and positive codes return quietly.
     /// </summary>
-    internal static void ᜀ(int hresult) {
+    internal static void ThrowIfFailed(int hresult) {
         if (hresult < 0) {
-            qs(hresult);
+            ThrowHResult(hresult);
         }
     }
 
@@ -176,11 +176,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// A zero slot goes to qs before the pointer is read.
+    /// A zero slot goes to ThrowHResult before the pointer is read.
     /// </summary>
     internal static unsafe ᝐ* ComPtrDeref(ᝏ* holder) {
         if (*((int*)holder) == 0) {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(ᝐ**)holder;
     }
@@ -202,7 +202,7 @@ internal partial class Module1 {
 
     internal static unsafe ac* ComPtrDeref(ᝑ* holder) {
         if (*((int*)holder) == 0) {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(ac**)holder;
     }
@@ -224,7 +224,7 @@ internal partial class Module1 {
 
     internal static unsafe ae* ComPtrDeref(ad* holder) {
         if (*((int*)holder) == 0) {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(ae**)holder;
     }
@@ -246,14 +246,14 @@ internal partial class Module1 {
 
     internal static unsafe ah* ComPtrDeref(ag* holder) {
         if (*((int*)holder) == 0) {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(ah**)holder;
     }
 
     internal static unsafe ai* ComPtrDeref(ᝅ* holder) {
         if (*((int*)holder) == 0) {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(ai**)holder;
     }
@@ -275,7 +275,7 @@ internal partial class Module1 {
 
     internal static unsafe ak* ComPtrDeref(aj* holder) {
         if (*((int*)holder) == 0) {
-            qs(-2147467261);
+            ThrowHResult(-2147467261);
         }
         return *(ak**)holder;
     }
@@ -389,7 +389,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// Null or empty data is ignored. A context whose kind is still the default takes its kind from
-    /// the data, and a zero kind from detection stops here through acn.
+    /// the data, and a zero kind from detection stops here through ThrowError.
     /// </summary>
     internal static unsafe void ᜁ(ᜉ.ᝁ* context, byte* data, uint size) {
         if (data == null || size == 0u) {
@@ -398,12 +398,12 @@ internal partial class Module1 {
         if (ᜀ(context, default(ᜁ.ᜇ))) {
             int kind = DetectImageFormat(data, size, null);
             if (kind == 0) {
-                acn(50528264u);
+                ThrowError(50528264u);
                 return;
             }
             SetImageFormat(context, kind);
             if (ᜀ(context, default(ᜁ.ᜇ))) {
-                acn(50528264u);
+                ThrowError(50528264u);
             }
         }
         // Kinds 3 and 7 take the ᜂ path. Every other kind goes through ᜃ.
@@ -419,7 +419,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Only kinds 3 and 7 are routed here from ᜁ, so the acn branch is reached only through a
+    /// Only kinds 3 and 7 are routed here from ᜁ, so the ThrowError branch is reached only through a
     /// direct call.
     /// </summary>
     internal static unsafe void ᜂ(ᜉ.ᝁ* context, byte* data, uint size) {
@@ -431,7 +431,7 @@ internal partial class Module1 {
             ᜄ(context, data, size);
             break;
         default:
-            acn(50529281u);
+            ThrowError(50529281u);
             break;
         }
     }
@@ -642,7 +642,7 @@ internal partial class Module1 {
         uint count = 0u;
         if (*(int*)((byte*)request + 6) != 0) {
             if (!sh((ᜇ.ᜮ*)((byte*)context + 772)) || ᜁ((Guid*)((byte*)context + 620), (Guid*)((byte*)context + 292)) == 0) {
-                acn(50529538u);
+                ThrowError(50529538u);
             }
             count = aau(context, request);
         }
@@ -720,7 +720,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// A zero count at +10 means all of the available count. Only a requested count below the
-    /// available count goes to acn.
+    /// available count goes to ThrowError.
     /// </summary>
     internal static unsafe uint aau(ᜉ.ᝁ* context, ឞ* request) {
         uint available;
@@ -730,7 +730,7 @@ internal partial class Module1 {
             *(int*)((byte*)request + 10) = (int)available;
         }
         if (*(int*)((byte*)request + 10) != (int)available && (uint)*(int*)((byte*)request + 10) < available) {
-            acn(167970051u);
+            ThrowError(167970051u);
         }
         ᜀ((ᜉ.z*)((byte*)context + 604), *(int*)((byte*)request + 6), (uint)*(int*)((byte*)request + 10), format);
         return (uint)*(int*)((byte*)request + 10);
@@ -742,7 +742,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void ᜈ(ᜉ.ᝁ* context, ឞ* request) {
         if (*(int*)((byte*)request + 36) == 0 || *(int*)((byte*)request + 40) == 0) {
-            acn(167970054u);
+            ThrowError(167970054u);
         }
         uint type = adh((uint)*(int*)((byte*)request + 36));
         switch (type) {
@@ -751,7 +751,7 @@ internal partial class Module1 {
         case 4:
             break;
         default:
-            acn(167970054u);
+            ThrowError(167970054u);
             break;
         }
         bool isType12;
@@ -966,17 +966,17 @@ internal partial class Module1 {
 
     /// <summary>
     /// A size query with a null buffer must return a positive size. A fill must return exactly the
-    /// requested size, or acn is called.
+    /// requested size, or ThrowError is called.
     /// </summary>
     internal static unsafe uint GetBits(EnhMetafile* metafile, uint size, void* buffer) {
         uint result = ᜀ(metafile, size, (byte*)buffer);
         if (buffer == null) {
             if (result <= 0u) {
-                acn(50529792u);
+                ThrowError(50529792u);
             }
         }
         else if (result != size) {
-            acn(50529793u);
+            ThrowError(50529793u);
         }
         return result;
     }

@@ -21,13 +21,13 @@ internal partial class Module1
 			}
 			if (!akg((ᜌ.ᠢ.ᜀ*)((byte*)psSEG + 252)))
 			{
-				acn(uErr);
+				ThrowError(uErr);
 			}
 			ᜆ((ᜌ.ᠢ.ᜀ*)((byte*)psSEG + 252));
 			ᜟ(psSEG);
 			if (!ajl(psSEG, 0u))
 			{
-				acn(uErr);
+				ThrowError(uErr);
 			}
 		}
 
