@@ -6,7 +6,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool anu(txButtonState* A_0)
 	{
-		return ᜀ(A_0, 48u);
+		return HasAny(A_0, 48u);
 	}
 
 	internal static unsafe void ᜏ(txButtonState* A_0)
@@ -15,7 +15,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜀ(txButtonState* A_0, uint A_1)
+	internal static unsafe bool HasAny(txButtonState* A_0, uint A_1)
 	{
 		uint num;
 		// Returns true if any bit of the mask is set, not all of them.
@@ -31,19 +31,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜀ(txButton* A_0, tagPOINT* A_1)
+	internal static unsafe bool ContainsPoint(txButton* A_0, tagPOINT* A_1)
 	{
 		return ᜀ(A_1, (tagRECT*)((byte*)A_0 + 24));
 	}
 
-	internal static unsafe int ajc(txButton* A_0)
+	internal static unsafe int GetWidth(txButton* A_0)
 	{
 		// Width is right minus left of the rectangle at offset 24, using the tagRECT order left,
 		// top, right, bottom.
 		return *(int*)((byte*)A_0 + 32) - *(int*)((byte*)A_0 + 24);
 	}
 
-	internal static unsafe int ajd(txButton* A_0)
+	internal static unsafe int GetHeight(txButton* A_0)
 	{
 		return *(int*)((byte*)A_0 + 36) - *(int*)((byte*)A_0 + 28);
 	}
@@ -51,7 +51,7 @@ internal partial class Module1
 	/// <summary>
 	/// Pre-increment: the new value is returned, which lets an id be stepped through the buttons.
 	/// </summary>
-	internal static unsafe txButtonId ᜀ(txButtonId* A_0)
+	internal static unsafe txButtonId Increment(txButtonId* A_0)
 	{
 		*(int*)A_0 = *(int*)A_0 + 1;
 		return *A_0;
@@ -129,18 +129,18 @@ internal partial class Module1
 		return (*(int*)A_0 & 0x80000) != 0;
 	}
 
-	internal static unsafe void ᜟ(txButtonFlags* A_0)
+	internal static unsafe void SetLeftButtonDown(txButtonFlags* A_0)
 	{
 		*(int*)A_0 |= 2097152;
 	}
 
-	internal static unsafe void ᜠ(txButtonFlags* A_0)
+	internal static unsafe void ClearLeftButtonDown(txButtonFlags* A_0)
 	{
 		*(int*)A_0 &= -2097153;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool alu(txButtonFlags* A_0)
+	internal static unsafe bool IsLeftButtonDown(txButtonFlags* A_0)
 	{
 		return (*(int*)A_0 & 0x200000) != 0;
 	}
@@ -158,12 +158,12 @@ internal partial class Module1
 		*(int*)A_0 &= -917505;
 	}
 
-	internal static unsafe txButton* amc(TXWindow* A_0)
+	internal static unsafe txButton* GetButton2(TXWindow* A_0)
 	{
 		return (txButton*)((byte*)A_0 + 4268);
 	}
 
-	internal static unsafe txButton* amf(TXWindow* A_0)
+	internal static unsafe txButton* GetButton3(TXWindow* A_0)
 	{
 		return (txButton*)((byte*)A_0 + 4312);
 	}
@@ -222,7 +222,7 @@ internal partial class Module1
 		return true;
 	}
 
-	internal static unsafe void ᜀ(TXWindow* A_0, AXHelpInterface* A_1, uint A_2)
+	internal static unsafe void SetZoom(TXWindow* A_0, AXHelpInterface* A_1, uint A_2)
 	{
 		*(int*)((byte*)A_1 + 88) = (int)A_2;
 		uint num = ((A_2 < *(uint*)((byte*)A_0 + 4376)) ? A_2 : (*(uint*)((byte*)A_0 + 4376)));
@@ -242,7 +242,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe int ᜀ(TXWindow* A_0, tagMSG* A_1)
+	internal static unsafe int OnNotify(TXWindow* A_0, tagMSG* A_1)
 	{
 		int result = 0;
 		switch (*(int*)((byte*)A_1 + 8))
@@ -266,14 +266,14 @@ internal partial class Module1
 			break;
 		case -12:
 		{
-			result = ᜀ(A_0, (__GXACTIVATIONINFO*)A_1);
+			result = OnCustomDraw(A_0, (__GXACTIVATIONINFO*)A_1);
 			break;
 		}
 		}
 		return result;
 	}
 
-	internal static unsafe int ᜀ(TXWindow* A_0, __GXACTIVATIONINFO* A_1)
+	internal static unsafe int OnCustomDraw(TXWindow* A_0, __GXACTIVATIONINFO* A_1)
 	{
 		int result = 0;
 		switch (*(int*)((byte*)A_1 + 12))
@@ -343,7 +343,7 @@ internal partial class Module1
 		ᜄ(A_0, flag);
 	}
 
-	internal static unsafe void ᜁ(TXWindow* A_0, txPaintContext* A_1)
+	internal static unsafe void PaintButtons(TXWindow* A_0, txPaintContext* A_1)
 	{
 		ᜀ(A_0, A_1, (txButton*)((byte*)A_0 + 4180));
 		ᜀ(A_0, A_1, (txButton*)((byte*)A_0 + 4224));
@@ -355,7 +355,7 @@ internal partial class Module1
 	/// While offset 4356 is non-zero, buttons with a non-zero offset 20 are marked (bits 0x70).
 	/// Offset 4360 counts marked buttons and is raised only on the first mark.
 	/// </summary>
-	internal static unsafe void ᜁ(TXWindow* A_0, txButton* A_1)
+	internal static unsafe void RedrawButton(TXWindow* A_0, txButton* A_1)
 	{
 		if (amq(A_0))
 		{
@@ -389,7 +389,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜀ(TXWindow* A_0, txButton* A_1, txButtonDrawState A_2)
+	internal static unsafe bool SetButtonDrawState(TXWindow* A_0, txButton* A_1, txButtonDrawState A_2)
 	{
 		bool result = false;
 		if ((int)A_2 != *(int*)((byte*)A_1 + 8))
@@ -417,16 +417,16 @@ internal partial class Module1
 			*(int*)((byte*)A_1 + 8) = (int)A_2;
 			if (flag)
 			{
-				ᜁ(A_0, A_1);
+				RedrawButton(A_0, A_1);
 			}
 			result = true;
 		}
 		return result;
 	}
 
-	internal static unsafe void ᜅ(TXWindow* A_0, [MarshalAs(UnmanagedType.U1)] bool A_1)
+	internal static unsafe void DropHotButton(TXWindow* A_0, [MarshalAs(UnmanagedType.U1)] bool A_1)
 	{
-		ᜠ((txButtonFlags*)((byte*)A_0 + 1880));
+		ClearLeftButtonDown((txButtonFlags*)((byte*)A_0 + 1880));
 		if (*(int*)((byte*)A_0 + 4368) >= 0)
 		{
 			// Buttons are 44-byte records starting at 4180, so index 0..3 maps to 4180, 4224, 4268
@@ -435,7 +435,7 @@ internal partial class Module1
 			txButton* ptr = (txButton*)((byte*)A_0 + 4180 + *(int*)((byte*)A_0 + 4368) * 44);
 			*(int*)((byte*)A_0 + 4368) = -1;
 			ᜁ((txButtonState*)((byte*)ptr + 40));
-			ᜀ(A_0, ptr, (txButtonDrawState)(*(int*)((byte*)ptr + 12)));
+			SetButtonDrawState(A_0, ptr, (txButtonDrawState)(*(int*)((byte*)ptr + 12)));
 		}
 		if (A_1)
 		{
@@ -445,7 +445,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜀ(TXWindow* A_0, tagPOINT* A_1, uint A_2)
+	internal static unsafe bool OnLeftButtonDown(TXWindow* A_0, tagPOINT* A_1, uint A_2)
 	{
 		txButtonId buttonId = default(txButtonId);
 		txButton* ptr;
@@ -454,32 +454,32 @@ internal partial class Module1
 		{
 			if (*(int*)((byte*)A_0 + 4368) >= 0)
 			{
-				ᜅ(A_0, true);
+				DropHotButton(A_0, true);
 			}
 		}
 		else
 		{
-			ᜟ((txButtonFlags*)((byte*)A_0 + 1880));
+			SetLeftButtonDown((txButtonFlags*)((byte*)A_0 + 1880));
 			buttonId = amj(A_0, A_1);
 			if ((int)buttonId < 0)
 			{
 				if (*(int*)((byte*)A_0 + 4368) >= 0)
 				{
-					ᜅ(A_0, true);
+					DropHotButton(A_0, true);
 				}
 			}
 			else
 			{
-				// The old hot button is dropped without the extra work done by ᜅ(true), because
-				// the new button is redrawn as Pressed right after.
+				// The old hot button is dropped without the extra work done by DropHotButton(true),
+				// because the new button is redrawn as Pressed right after.
 				if ((int)buttonId != *(int*)((byte*)A_0 + 4368) && *(int*)((byte*)A_0 + 4368) >= 0)
 				{
-					ᜅ(A_0, false);
+					DropHotButton(A_0, false);
 				}
 				*(int*)((byte*)A_0 + 4368) = (int)buttonId;
 				ptr = (txButton*)((byte*)A_0 + 4180 + *(int*)((byte*)A_0 + 4368) * 44);
 				aiz((txButtonState*)((byte*)ptr + 40));
-				ᜀ(A_0, ptr, txButtonDrawState.Pressed);
+				SetButtonDrawState(A_0, ptr, txButtonDrawState.Pressed);
 				amv(A_0);
 			}
 		}
@@ -487,7 +487,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜁ(TXWindow* A_0, tagPOINT* A_1, uint A_2)
+	internal static unsafe bool OnLeftButtonUp(TXWindow* A_0, tagPOINT* A_1, uint A_2)
 	{
 		txButton* ptr;
 		txButtonDrawState state;
@@ -497,17 +497,17 @@ internal partial class Module1
 		{
 			if (*(int*)((byte*)A_0 + 4368) >= 0)
 			{
-				ᜅ(A_0, true);
+				DropHotButton(A_0, true);
 			}
 			return result;
 		}
-		ᜠ((txButtonFlags*)((byte*)A_0 + 1880));
+		ClearLeftButtonDown((txButtonFlags*)((byte*)A_0 + 1880));
 		buttonId = amj(A_0, A_1);
 		if ((int)buttonId < 0)
 		{
 			if (*(int*)((byte*)A_0 + 4368) >= 0)
 			{
-				ᜅ(A_0, true);
+				DropHotButton(A_0, true);
 			}
 			return result;
 		}
@@ -517,9 +517,9 @@ internal partial class Module1
 		{
 			if (*(int*)((byte*)A_0 + 4368) >= 0)
 			{
-				ᜅ(A_0, true);
+				DropHotButton(A_0, true);
 			}
-			ᜂ(A_0, A_1, A_2);
+			OnMouseMove(A_0, A_1, A_2);
 			return result;
 		}
 		ptr = (txButton*)((byte*)A_0 + 4180 + *(int*)((byte*)A_0 + 4368) * 44);
@@ -551,7 +551,7 @@ internal partial class Module1
 			break;
 		}
 		ᜀ(A_0);
-		ᜀ(A_0, ptr, state);
+		SetButtonDrawState(A_0, ptr, state);
 		// Actions run only when the press and release fall on the same button, after its look has
 		// been updated.
 		switch (buttonId)
@@ -573,7 +573,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜂ(TXWindow* A_0, tagPOINT* A_1, uint A_2)
+	internal static unsafe bool OnMouseMove(TXWindow* A_0, tagPOINT* A_1, uint A_2)
 	{
 		txButton* ptr;
 		bool result = false;
@@ -581,7 +581,7 @@ internal partial class Module1
 		{
 			if (*(int*)((byte*)A_0 + 4368) >= 0)
 			{
-				ᜅ(A_0, true);
+				DropHotButton(A_0, true);
 			}
 			return result;
 		}
@@ -589,7 +589,7 @@ internal partial class Module1
 		// never makes a new button hot, so a drag started elsewhere does not light up buttons.
 		if ((A_2 & 1) != 0)
 		{
-			ᜟ((txButtonFlags*)((byte*)A_0 + 1880));
+			SetLeftButtonDown((txButtonFlags*)((byte*)A_0 + 1880));
 		}
 		ptr = null;
 		txButtonDrawState state = (txButtonDrawState)0;
@@ -604,24 +604,24 @@ internal partial class Module1
 			if (aja((txButtonState*)((byte*)ptr + 40)))
 			{
 				state = ((*(int*)((byte*)ptr + 12) != 5) ? txButtonDrawState.Hot : txButtonDrawState.HotChecked);
-				ᜀ(A_0, ptr, state);
+				SetButtonDrawState(A_0, ptr, state);
 			}
 			else
 			{
 				state = (txButtonDrawState)(*(int*)((byte*)ptr + 12));
-				ᜀ(A_0, ptr, state);
+				SetButtonDrawState(A_0, ptr, state);
 			}
 		}
 		else if (*(int*)((byte*)A_0 + 4368) < 0)
 		{
-			if (alu((txButtonFlags*)((byte*)A_0 + 1880)))
+			if (IsLeftButtonDown((txButtonFlags*)((byte*)A_0 + 1880)))
 			{
 				return result;
 			}
 			*(int*)((byte*)A_0 + 4368) = (int)buttonId;
 			ptr = (txButton*)((byte*)A_0 + 4180 + *(int*)((byte*)A_0 + 4368) * 44);
 			state = ((*(int*)((byte*)ptr + 12) != 5) ? txButtonDrawState.Hot : txButtonDrawState.HotChecked);
-			ᜀ(A_0, ptr, state);
+			SetButtonDrawState(A_0, ptr, state);
 		}
 		else
 		{
@@ -631,31 +631,31 @@ internal partial class Module1
 				if (aja((txButtonState*)((byte*)ptr + 40)))
 				{
 					state = txButtonDrawState.Pressed;
-					ᜀ(A_0, ptr, state);
+					SetButtonDrawState(A_0, ptr, state);
 				}
 				else
 				{
 					state = ((*(int*)((byte*)ptr + 12) != 5) ? txButtonDrawState.Hot : txButtonDrawState.HotChecked);
-					ᜀ(A_0, ptr, state);
+					SetButtonDrawState(A_0, ptr, state);
 				}
 			}
 			else if (aja((txButtonState*)((byte*)ptr + 40)))
 			{
 				state = ((*(int*)((byte*)ptr + 12) != 5) ? txButtonDrawState.Hot : txButtonDrawState.HotChecked);
-				ᜀ(A_0, ptr, state);
+				SetButtonDrawState(A_0, ptr, state);
 			}
 			else
 			{
-				if (alu((txButtonFlags*)((byte*)A_0 + 1880)))
+				if (IsLeftButtonDown((txButtonFlags*)((byte*)A_0 + 1880)))
 				{
 					return result;
 				}
 				state = (txButtonDrawState)(*(int*)((byte*)ptr + 12));
-				ᜀ(A_0, ptr, state);
+				SetButtonDrawState(A_0, ptr, state);
 				*(int*)((byte*)A_0 + 4368) = (int)buttonId;
 				ptr = (txButton*)((byte*)A_0 + 4180 + *(int*)((byte*)A_0 + 4368) * 44);
 				state = ((*(int*)((byte*)ptr + 12) != 5) ? txButtonDrawState.Hot : txButtonDrawState.HotChecked);
-				ᜀ(A_0, ptr, state);
+				SetButtonDrawState(A_0, ptr, state);
 			}
 		}
 		return result;
@@ -670,12 +670,12 @@ internal partial class Module1
 			if (aja((txButtonState*)((byte*)obj + 40)))
 			{
 				txButtonDrawState state = ((*(int*)((byte*)obj + 12) != 5) ? txButtonDrawState.Hot : txButtonDrawState.HotChecked);
-				ᜀ(A_0, obj, state);
+				SetButtonDrawState(A_0, obj, state);
 			}
 			else
 			{
 				txButtonDrawState state = (txButtonDrawState)(*(int*)((byte*)obj + 12));
-				ᜀ(A_0, obj, state);
+				SetButtonDrawState(A_0, obj, state);
 			}
 		}
 	}
@@ -686,7 +686,7 @@ internal partial class Module1
 		if (!alp((txButtonFlags*)((byte*)A_0 + 1880)))
 		{
 			mx((txButtonFlags*)((byte*)A_0 + 1880));
-			ᜅ(A_0, false);
+			DropHotButton(A_0, false);
 		}
 	}
 
@@ -810,13 +810,13 @@ internal partial class Module1
 		return zz(A_0, data, A_1);
 	}
 
-	internal static unsafe GXCodecState ᜀ(GXCodecState* A_0)
+	internal static unsafe GXCodecState Increment(GXCodecState* A_0)
 	{
 		*(int*)A_0 = *(int*)A_0 + 1;
 		return *A_0;
 	}
 
-	internal static unsafe GXCodec* qw(GXCodec* A_0)
+	internal static unsafe GXCodec* Initialize(GXCodec* A_0)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((byte*)A_0 + 4) = 0;
@@ -831,7 +831,7 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal static unsafe void qx(GXCodec* A_0)
+	internal static unsafe void Unload(GXCodec* A_0)
 	{
 		// Runs only once: +4 is zeroed at the end, so a second call does nothing.
 		if (*(int*)((byte*)A_0 + 4) != 0)
@@ -845,7 +845,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe TXIterationIndex ᜀ(TXIterationIndex* A_0)
+	internal static unsafe TXIterationIndex Increment(TXIterationIndex* A_0)
 	{
 		*(int*)A_0 = *(int*)A_0 + 1;
 		return *A_0;
