@@ -89,17 +89,17 @@ internal partial class Module1
         {
             *(int*)(fields + 556) = 0;
         }
-        else if (*(int*)(fields + 556) != 0 && alw((uint)*(int*)(fields + 556), option) != 0 && alu(*(int*)(fields + 480), option) != 0)
+        else if (*(int*)(fields + 556) != 0 && IsClipboardFormatAvailable((uint)*(int*)(fields + 556), option) != 0 && OpenClipboard(*(int*)(fields + 480), option) != 0)
         {
             void* data = alx(image, option);
-            // The data is fetched before ᜁ runs, and it is handed over only if non-null. als then
-            // pairs with the successful alu.
-            ᜁ(option);
+            // The data is fetched before EmptyClipboard runs, and it is handed over only if non-null.
+            // CloseClipboard then pairs with the successful OpenClipboard.
+            EmptyClipboard(option);
             if (data != null)
             {
-                ᜀ((uint)*(int*)(fields + 556), data, option);
+                SetClipboardData((uint)*(int*)(fields + 556), data, option);
             }
-            als(option);
+            CloseClipboard(option);
         }
         else
         {
@@ -114,14 +114,14 @@ internal partial class Module1
         // Flag 0x2000 selects the alternate mode for every call below.
         bool alternate = (flags & 0x2000) != 0;
 
-        // Enumeration runs only if alu succeeds, and als is called only then. Enumeration starts
+        // Enumeration and CloseClipboard run only if OpenClipboard succeeds. Enumeration starts
         // from 0 and ends when 0 comes back.
-        if (alu(0, alternate) != 0)
+        if (OpenClipboard(0, alternate) != 0)
         {
             uint format = 0u;
             while (true)
             {
-                format = ᜀ(format, alternate);
+                format = EnumClipboardFormats(format, alternate);
                 if (format == 0u)
                 {
                     break;
@@ -132,7 +132,7 @@ internal partial class Module1
                     break;
                 }
             }
-            als(alternate);
+            CloseClipboard(alternate);
         }
         return found;
     }

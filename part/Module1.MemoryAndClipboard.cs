@@ -940,7 +940,7 @@ internal partial class Module1
 		}
 		else
 		{
-			int num = ᜁ(false);
+			int num = EmptyClipboard(false);
 			if (num != 0)
 			{
 				ww();
@@ -964,7 +964,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static int als(bool own)
+	internal unsafe static int CloseClipboard(bool own)
 	{
 		int result;
 		if (own)
@@ -987,7 +987,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int ᜁ(bool own)
+	internal unsafe static int EmptyClipboard(bool own)
 	{
 		int result;
 		if (own)
@@ -1010,7 +1010,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static uint ᜀ(uint value, bool own)
+	internal unsafe static uint EnumClipboardFormats(uint value, bool own)
 	{
 		uint result;
 		if (own)
@@ -1033,7 +1033,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int alw(uint value, bool own)
+	internal unsafe static int IsClipboardFormatAvailable(uint value, bool own)
 	{
 		int result;
 		if (own)
@@ -1056,7 +1056,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int alu(Window* owner, bool own)
+	internal unsafe static int OpenClipboard(Window* owner, bool own)
 	{
 		int result;
 		if (own)
@@ -1124,7 +1124,7 @@ internal partial class Module1
 		}
 		if (uFormat != 0)
 		{
-			ᜀ(uFormat, source, own);
+			SetClipboardData(uFormat, source, own);
 		}
 	}
 }
