@@ -104,7 +104,7 @@ internal partial class Module1
         else
         {
             *(int*)(fields + 556) = 0;
-            ᜀ(option);
+            ClearClipboard(option);
         }
     }
 
@@ -139,7 +139,7 @@ internal partial class Module1
 
     internal static void ClearClipboardState()
     {
-        ᜀ(true);
+        ClearClipboard(true);
     }
 
     internal static unsafe ᡔ* Construct(ᡔ* holder)

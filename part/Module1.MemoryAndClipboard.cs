@@ -929,7 +929,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void ᜀ(bool own)
+	internal unsafe static void ClearClipboard(bool own)
 	{
 		if (own)
 		{
@@ -960,7 +960,7 @@ internal partial class Module1
 		}
 		else if ((void*)window == (void*)alt(true))
 		{
-			ᜀ(true);
+			ClearClipboard(true);
 		}
 	}
 
