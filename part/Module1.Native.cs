@@ -34,15 +34,15 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* ach(ង* A_0);
+    internal static extern unsafe ង* ach(ង* deviceContext);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe byte* aci(ᜇ.ᜮ* A_0, uint A_1);
+    internal static extern unsafe byte* aci(ᜇ.ᜮ* buffer, uint size);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ThrowError(uint A_0);
+    internal static extern unsafe void ThrowError(uint code);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -74,11 +74,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* adp(char* A_0);
+    internal static extern unsafe ង* adp(char* fileName);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint adq(char* A_0);
+    internal static extern unsafe uint adq(char* name);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -94,7 +94,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* afr(sbyte* A_0);
+    internal static extern unsafe ង* afr(sbyte* fileName);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -102,7 +102,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint aft(sbyte* A_0);
+    internal static extern unsafe uint aft(sbyte* name);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -150,7 +150,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint aix(Metafile* A_0, uint A_1, void* A_2);
+    internal static extern unsafe uint aix(Metafile* metafile, uint size, void* buffer);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -182,11 +182,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void* akl(uint A_0, uint A_1);
+    internal static extern unsafe void* akl(uint size, uint flags);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void akx(void* A_0);
+    internal static extern unsafe void akx(void* block);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -194,27 +194,27 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint ala(void* A_0);
+    internal static extern unsafe uint ala(void* handle);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void* alb(void* A_0);
+    internal static extern unsafe void* alb(void* handle);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void* alc(uint A_0, uint A_1);
+    internal static extern unsafe void* alc(uint flags, uint size);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ale(void* A_0, void* A_1, uint A_2);
+    internal static extern unsafe int ale(void* first, void* second, uint size);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void alf(int A_0, int A_1, uint A_2);
+    internal static extern unsafe void alf(int destination, int source, uint size);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void alf(void* A_0, void* A_1, uint A_2);
+    internal static extern unsafe void alf(void* destination, void* source, uint size);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -234,7 +234,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int OpenClipboard(int A_0, bool A_1);
+    internal static extern unsafe int OpenClipboard(int owner, bool own);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -250,47 +250,47 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int aok(Window* A_0);
+    internal static extern unsafe int aok(Window* window);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe BitmapHandle* aon(ង* A_0, int A_1, int A_2);
+    internal static extern unsafe BitmapHandle* aon(ង* deviceContext, int width, int height);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int aop(char* A_0, Instance* A_1);
+    internal static extern unsafe int aop(char* className, Instance* instance);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe Window* aor(uint A_0, char* A_1, char* A_2, uint A_3, int A_4, int A_5, int A_6, int A_7, Window* A_8, Menu* A_9, Instance* A_10, void* A_11);
+    internal static extern unsafe Window* aor(uint exStyle, char* className, char* windowName, uint style, int x, int y, int width, int height, Window* parent, Menu* menu, Instance* instance, void* parameter);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void* aos(char* A_0, uint A_1, uint A_2, ថ* A_3, uint A_4, uint A_5, void* A_6);
+    internal static extern unsafe void* aos(char* fileName, uint access, uint share, ថ* security, uint disposition, uint attributes, void* template);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int aot(void* A_0, int A_1, void* A_2);
+    internal static extern unsafe int aot(void* handle, int size, void* buffer);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* aou(ង* A_0, char* A_1, Rect* A_2, char* A_3);
+    internal static extern unsafe ង* aou(ង* referenceDc, char* fileName, Rect* bounds, char* description);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe Metafile* aov(Metafile* A_0, char* A_1);
+    internal static extern unsafe Metafile* aov(Metafile* source, char* fileName);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int api(Variant* A_0);
+    internal static extern unsafe int api(Variant* variant);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void* apn(void* A_0);
+    internal static extern unsafe void* apn(void* handle);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* app(Window* A_0);
+    internal static extern unsafe ង* app(Window* window);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -318,7 +318,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ThrowHResult(int A_0);
+    internal static extern unsafe void ThrowHResult(int hresult);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -334,7 +334,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe byte* sf(ᜇ.ᜮ* A_0);
+    internal static extern unsafe byte* sf(ᜇ.ᜮ* buffer);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -406,11 +406,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(Variant* A_0);
+    internal static extern unsafe void ᜀ(Variant* variant);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int MulDiv(int A_0, int A_1, int A_2);
+    internal static extern unsafe int MulDiv(int number, int numerator, int denominator);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -418,31 +418,31 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(int A_0, ង* A_1);
+    internal static extern unsafe void ᜀ(int window, ង* deviceContext);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜀ(sbyte* A_0, Instance* A_1);
+    internal static extern unsafe int ᜀ(sbyte* className, Instance* instance);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void* ᜀ(sbyte* A_0, uint A_1, uint A_2, ថ* A_3, uint A_4, uint A_5, void* A_6);
+    internal static extern unsafe void* ᜀ(sbyte* fileName, uint access, uint share, ថ* security, uint disposition, uint attributes, void* template);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe Window* ᜀ(uint A_0, sbyte* A_1, sbyte* A_2, uint A_3, int A_4, int A_5, int A_6, int A_7, Window* A_8, Menu* A_9, Instance* A_10, void* A_11);
+    internal static extern unsafe Window* ᜀ(uint exStyle, sbyte* className, sbyte* windowName, uint style, int x, int y, int width, int height, Window* parent, Menu* menu, Instance* instance, void* parameter);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜀ(uint A_0, uint A_1, char* A_2, int A_3, sbyte* A_4, int A_5, void* A_6, void* A_7);
+    internal static extern unsafe int ᜀ(uint codePage, uint flags, char* text, int length, sbyte* buffer, int bufferSize, void* defaultChar, void* usedDefaultChar);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜀ(uint A_0, uint A_1, sbyte* A_2, int A_3, char* A_4, int A_5);
+    internal static extern unsafe int ᜀ(uint codePage, uint flags, sbyte* text, int length, char* buffer, int bufferSize);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void SetClipboardData(uint A_0, void* A_1, bool A_2);
+    internal static extern unsafe void SetClipboardData(uint format, void* data, bool own);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -450,7 +450,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(void* A_0, int A_1, uint A_2);
+    internal static extern unsafe void ᜀ(void* destination, int value, uint size);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -526,11 +526,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint ᜀ(EnhMetafile* A_0, uint A_1, byte* A_2);
+    internal static extern unsafe uint ᜀ(EnhMetafile* metafile, uint size, byte* buffer);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe Metafile* ᜀ(Metafile* A_0, sbyte* A_1);
+    internal static extern unsafe Metafile* ᜀ(Metafile* source, sbyte* fileName);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -542,11 +542,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(ង* A_0, HandleTable* A_1, MetaRecord* A_2, uint A_3);
+    internal static extern unsafe void ᜀ(ង* deviceContext, HandleTable* handleTable, MetaRecord* record, uint handleCount);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int ᜀ(ង* A_0, int A_1);
+    internal static extern unsafe int ᜀ(ង* deviceContext, int index);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -554,7 +554,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* ᜀ(ង* A_0, sbyte* A_1, Rect* A_2, sbyte* A_3);
+    internal static extern unsafe ង* ᜀ(ង* referenceDc, sbyte* fileName, Rect* bounds, sbyte* description);
 
     // The call sites name this ᜀ, but a managed ᜀ(void*, void*) returning another type exists and C# cannot overload on return type alone.
     [SuppressUnmanagedCodeSecurity]
@@ -564,7 +564,7 @@ internal partial class Module1
     // The call sites name this ᜀ, but a managed ᜀ(int) returning another type exists and C# cannot overload on return type alone.
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* ᜀ_ង(int A_0);
+    internal static extern unsafe ង* ᜀ_ង(int window);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
