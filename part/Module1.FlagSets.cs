@@ -109,7 +109,7 @@ partial class Module1 {
 	/// </summary>
 	unsafe internal static void ReadIntoBuffer(void* source, ᜇ.ᜮ* buffer) {
 		uint left;
-		left = ᜀ_uint(source, (void*)0);
+		left = QuerySize(source, (void*)0);
 		if (left == 0 || left == uint.MaxValue) {
 			ThrowError((uint)67305478);
 		}
@@ -1011,7 +1011,7 @@ partial class Module1 {
 		return;
 	}
 	unsafe internal static VariantHolder* Construct(VariantHolder* variant) {
-		ᜀ((Variant*)variant);
+		VariantInit((Variant*)variant);
 		return variant;
 	}
 	/// <summary>
@@ -1039,11 +1039,11 @@ partial class Module1 {
 		return result;
 	}
 	unsafe internal static void Clear(VariantHolder* variant) {
-		ThrowIfFailed(api((Variant*)variant));
+		ThrowIfFailed(VariantClear((Variant*)variant));
 		return;
 	}
 	unsafe internal static void Destroy(VariantHolder* variant) {
-		api((Variant*)variant);
+		VariantClear((Variant*)variant);
 		return;
 	}
 	/// <summary>

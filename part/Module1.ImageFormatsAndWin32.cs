@@ -44,7 +44,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    screenDc = ᜀ_ង(*(int*)(fields + 480));
+                    screenDc = GetDC(*(int*)(fields + 480));
                     ᜁ(units, ᜀ(screenDc, 88));
                     *(int*)(fields + 128) = *(int*)(fields + 132) * 2;
                     // Only when both extents are negative is 124 derived from 128 with their
@@ -66,7 +66,7 @@ internal partial class Module1
                 {
                     *(int*)(fields + 416) = 8;
                 }
-                screenDc = ᜀ_ង(*(int*)(fields + 480));
+                screenDc = GetDC(*(int*)(fields + 480));
                 ᜁ(units, ᜀ(screenDc, 88));
                 break;
         }
@@ -436,7 +436,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null deviceContext borrows a context from ᜀ(0) and releases it here. A context passed in
+    /// A null deviceContext borrows a context from GetDC(0) and releases it here. A context passed in
     /// is never released.
     /// </summary>
     internal static unsafe void GetResolution(ᜉ.ᝁ* image, ង* deviceContext, Resolution* resolution)
@@ -448,7 +448,7 @@ internal partial class Module1
         }
         else
         {
-            dc = ᜀ_ង(0);
+            dc = GetDC(0);
         }
         *(int*)resolution = ᜀ(dc, 88);
         *(int*)((byte*)resolution + 4) = ᜀ(dc, 90);
@@ -693,7 +693,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ង* GetDcChecked(Window* window)
     {
-        ង* dc = app(window);
+        ង* dc = GetDC(window);
         if (dc == null)
         {
             ThrowError(16977666u);
@@ -703,7 +703,7 @@ internal partial class Module1
 
     internal static unsafe ង* CreateCompatibleDcChecked(ង* deviceContext)
     {
-        ង* dc = ach(deviceContext);
+        ង* dc = CreateCompatibleDC(deviceContext);
         if (dc == null)
         {
             ThrowError(16977666u);
@@ -713,7 +713,7 @@ internal partial class Module1
 
     internal static unsafe BitmapHandle* CreateBitmapChecked(ង* deviceContext, int width, int height)
     {
-        BitmapHandle* bitmap = aon(deviceContext, width, height);
+        BitmapHandle* bitmap = CreateCompatibleBitmap(deviceContext, width, height);
         if (bitmap == null)
         {
             ThrowError(16977666u);

@@ -852,8 +852,8 @@ internal partial class Module1
 	{
 		ᜂ(psCursor);
 		int result = 0;
-		// The attach succeeds only when nothing is attached and the owner is null or passes aok.
-		if (*((byte*)psCursor + 36) == 0 && (owner == null || aok(owner) != 0))
+		// The attach succeeds only when nothing is attached and the owner is null or passes IsWindow.
+		if (*((byte*)psCursor + 36) == 0 && (owner == null || IsWindow(owner) != 0))
 		{
 			*((byte*)psCursor + 36) = 1;
 			*(int*)((byte*)psCursor + 24) = (int)owner;
@@ -885,8 +885,8 @@ internal partial class Module1
 	internal unsafe static bool aln(ᜎ.ᡎ* psCursor)
 	{
 		bool result = true;
-		// An image that is missing or fails aok clears both +28 and +32.
-		if (*(int*)((byte*)psCursor + 28) == 0 || aok((Window*)*(int*)((byte*)psCursor + 28)) == 0)
+		// A window that is missing or fails IsWindow clears both +28 and +32.
+		if (*(int*)((byte*)psCursor + 28) == 0 || IsWindow((Window*)*(int*)((byte*)psCursor + 28)) == 0)
 		{
 			*(int*)((byte*)psCursor + 28) = 0;
 			*(int*)((byte*)psCursor + 32) = 0;

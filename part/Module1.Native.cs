@@ -34,7 +34,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* ach(ង* deviceContext);
+    internal static extern unsafe ង* CreateCompatibleDC(ង* deviceContext);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -250,11 +250,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int aok(Window* window);
+    internal static extern unsafe int IsWindow(Window* window);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe BitmapHandle* aon(ង* deviceContext, int width, int height);
+    internal static extern unsafe BitmapHandle* CreateCompatibleBitmap(ង* deviceContext, int width, int height);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -282,7 +282,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe int api(Variant* variant);
+    internal static extern unsafe int VariantClear(Variant* variant);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -290,7 +290,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* app(Window* window);
+    internal static extern unsafe ង* GetDC(Window* window);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -406,7 +406,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe void ᜀ(Variant* variant);
+    internal static extern unsafe void VariantInit(Variant* variant);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -556,15 +556,13 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     internal static extern unsafe ង* ᜀ(ង* referenceDc, sbyte* fileName, Rect* bounds, sbyte* description);
 
-    // The call sites name this ᜀ, but a managed ᜀ(void*, void*) returning another type exists and C# cannot overload on return type alone.
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe uint ᜀ_uint(void* A_0, void* A_1);
+    internal static extern unsafe uint QuerySize(void* source, void* destination);
 
-    // The call sites name this ᜀ, but a managed ᜀ(int) returning another type exists and C# cannot overload on return type alone.
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    internal static extern unsafe ង* ᜀ_ង(int window);
+    internal static extern unsafe ង* GetDC(int window);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
