@@ -480,7 +480,7 @@ internal partial class Module1 {
         return (*(int*)((byte*)text + 8) == 0);
     }
 
-    internal static unsafe void ᜀ(ᜉ.ᜱ* area, Size* size) {
+    internal static unsafe void SetExtent(ᜉ.ᜱ* area, Size* size) {
         *(int*)((byte*)area + 4) = *(int*)size;
         *(int*)((byte*)area + 8) = *(int*)((byte*)size + 4);
     }
@@ -969,7 +969,7 @@ internal partial class Module1 {
     /// requested size, or ThrowError is called.
     /// </summary>
     internal static unsafe uint GetBits(EnhMetafile* metafile, uint size, void* buffer) {
-        uint result = ᜀ(metafile, size, (byte*)buffer);
+        uint result = GetEnhMetaFileBits(metafile, size, (byte*)buffer);
         if (buffer == null) {
             if (result <= 0u) {
                 ThrowError(50529792u);

@@ -1074,7 +1074,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = ᜁ(owner);
+			result = OpenClipboard(owner);
 		}
 		return result;
 	}
