@@ -111,7 +111,7 @@ partial class Module1 {
 		uint left;
 		left = QuerySize(source, (void*)0);
 		if (left == 0 || left == uint.MaxValue) {
-			ThrowError((uint)67305478);
+			ThrowError(67305478u);
 		}
 		// The storage is sized to exactly the length reported by the first call.
 		ᜀ(source, aci(buffer, left), left, (uint)67305475, (void*)0);
@@ -125,7 +125,7 @@ partial class Module1 {
 		int returnType;
 		ᜀ((void*)info, 0, (uint)24);
 		int error;
-		error = GetGdiObject((void*)handle, 24, (void*)info);
+		error = GetGdiObject(handle, 24, info);
 		returnType = error;
 		return returnType;
 	}

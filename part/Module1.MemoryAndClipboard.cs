@@ -958,7 +958,7 @@ internal partial class Module1
 				alr(ᡭ, window);
 			}
 		}
-		else if ((void*)window == (void*)alt(true))
+		else if (window == alt(true))
 		{
 			ClearClipboard(true);
 		}
