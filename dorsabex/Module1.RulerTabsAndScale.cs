@@ -114,7 +114,7 @@ internal partial class Module1
 	{
 		bool ok = true;
 		// On failure rect is left untouched and false is returned.
-		if (!ql((ᝁ*)((nint)state + 12)) || !ᜀ(transform, *(int*)((nint)state + 4)))
+		if (!HasHandle((ᝁ*)((nint)state + 12)) || !ᜀ(transform, *(int*)((nint)state + 4)))
 		{
 			ok = false;
 		}
@@ -304,7 +304,7 @@ internal partial class Module1
 	internal static unsafe bool acz(ᜋ.ភ* state, ᜡ* dc)
 	{
 		bool handled = false;
-		if (afc((ᜋ.ភ.ᜀ*)((nint)state + 1880)) && ᜀ((ah*)((nint)state + 2600), (ᜣ*)((nint)state + 1996)))
+		if (afc((ᜋ.ភ.ᜀ*)((nint)state + 1880)) && PointInRect((ah*)((nint)state + 2600), (ᜣ*)((nint)state + 1996)))
 		{
 			if (ᜐ((ᜋ.ឈ*)((nint)state + 1876)))
 			{

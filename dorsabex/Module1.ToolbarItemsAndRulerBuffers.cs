@@ -8,7 +8,7 @@ internal partial class Module1
     /// matches. Entries are 52 bytes apart starting at the address stored at offset 1944, with the
     /// count at offset 1940.
     /// </summary>
-    internal static unsafe uint ᜀ(ᜉ.ᝧ* state, ah* range)
+    internal static unsafe uint HitTestItem(ᜉ.ᝧ* state, ah* range)
     {
         var found = 0u;
         // The range's first value must lie in the half-open interval [offset 1928, offset 1932);
@@ -34,7 +34,7 @@ internal partial class Module1
     /// Looks up info's key through wf and copies that entry's details into info; returns the
     /// 1-based index, or 0 with info left unchanged.
     /// </summary>
-    internal static unsafe uint ᜀ(ᜉ.ᝧ* state, au* info)
+    internal static unsafe uint GetItemInfo(ᜉ.ᝧ* state, au* info)
     {
         ᜉ.ᝦ* entry;
         var index = 0u;
@@ -509,7 +509,7 @@ internal partial class Module1
 
     internal static unsafe void ᜀ(ᜋ.ម* context)
     {
-        ᜁ(context);
+        Close(context);
     }
 
     internal static unsafe void ᜀ(ᜋ.ម* context, ah* range, int count)
@@ -547,7 +547,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ᜀ(ᜋ.ម* context, ᜟ* window)
+    internal static unsafe bool Open(ᜋ.ម* context, ᜟ* window)
     {
         var success = false;
         *(int*)((nint)context + 12) = 0;
@@ -570,7 +570,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ᜀ(ᜋ.ម* context, ᜡ* device)
+    internal static unsafe bool Open(ᜋ.ម* context, ᜡ* device)
     {
         var success = false;
         *(int*)((nint)context + 12) = 0;
@@ -589,7 +589,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ᜁ(ᜋ.ម* context)
+    internal static unsafe void Close(ᜋ.ម* context)
     {
         // Releases through the window only when both a handle and a window are present. The handle
         // field is cleared in every case.

@@ -797,8 +797,9 @@ internal partial class Module1
                 return result;
             }
             // The extra flags at entry+12 are forwarded only when the entry's first word matches
-            // what qk returns. In every other case, including a zero first word, 0 is forwarded.
-            if ((void*)(uint)(*(int*)entry) == (void*)qk((ᝁ*)((byte*)state + 12)))
+            // what GetHandle returns. In every other case, including a zero first word, 0 is
+            // forwarded.
+            if ((void*)(uint)(*(int*)entry) == (void*)GetHandle((ᝁ*)((byte*)state + 12)))
             {
                 msgFlags = (uint)(*(int*)((byte*)entry + 12));
             }
@@ -814,7 +815,7 @@ internal partial class Module1
         var previous = (uint)(*(int*)((byte*)state + 1908));
         var mode = 1u;
         // If any check fails, mode stays 1.
-        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && ql((ᝁ*)((byte*)state + 12)) && mq((ᝁ*)((byte*)state + 12)))
+        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && HasHandle((ᝁ*)((byte*)state + 12)) && mq((ᝁ*)((byte*)state + 12)))
         {
             mode = (uint)(*(int*)((byte*)state + 624));
             if ((mode & 128u) != 0u)
@@ -853,7 +854,7 @@ internal partial class Module1
         var previous = (uint)(*(int*)((byte*)state + 1912));
         // Defaults to 1, which matches neither 8 nor 4, so both groups end up unmarked.
         var transport = 1u;
-        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && ql((ᝁ*)((byte*)state + 12)) && mr((ᝁ*)((byte*)state + 12)))
+        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && HasHandle((ᝁ*)((byte*)state + 12)) && mr((ᝁ*)((byte*)state + 12)))
         {
             transport = (uint)(*(int*)((byte*)state + 628));
         }
@@ -889,7 +890,7 @@ internal partial class Module1
         var previous = (uint)(*(int*)((byte*)state + 1892));
         // Defaults to 5.
         var status = 5u;
-        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && ql((ᝁ*)((byte*)state + 12)) && mw((ᝁ*)((byte*)state + 12)))
+        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && HasHandle((ᝁ*)((byte*)state + 12)) && mw((ᝁ*)((byte*)state + 12)))
         {
             status = (uint)(*(int*)((byte*)state + 388));
         }
@@ -918,7 +919,7 @@ internal partial class Module1
         // Stays 0 unless the field at 396 is 2 or 4. If it is 4 and neither branch matches, it
         // also stays 0.
         var kind = 0;
-        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && ql((ᝁ*)((byte*)state + 12)) && mx((ᝁ*)((byte*)state + 12)))
+        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && HasHandle((ᝁ*)((byte*)state + 12)) && mx((ᝁ*)((byte*)state + 12)))
         {
             if (*(int*)((byte*)state + 396) == 2)
             {
@@ -963,7 +964,7 @@ internal partial class Module1
         // The default 2048 has bit 16 clear, so entries end up unmarked unless the read value sets
         // it.
         var options = 2048u;
-        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && ql((ᝁ*)((byte*)state + 12)) && ᜈ((ᝁ*)((byte*)state + 12)))
+        if (!ᜁ((ᜉ.ᝧ.ᜀ*)((byte*)state + 1880)) && HasHandle((ᝁ*)((byte*)state + 12)) && ᜈ((ᝁ*)((byte*)state + 12)))
         {
             options = (uint)(*(int*)((byte*)state + 428));
         }

@@ -80,7 +80,7 @@ internal partial class Module1
     /// <summary>
     /// Returns place unchanged, and size is not used.
     /// </summary>
-    internal unsafe static void* ᜀ(uint size, void* place)
+    internal unsafe static void* PlacementNew(uint size, void* place)
     {
         void* result = place;
         return result;
@@ -126,7 +126,7 @@ internal partial class Module1
     /// <summary>
     /// Increments first and returns the new value.
     /// </summary>
-    internal unsafe static ᜆ.n ᜀ(ᜆ.n* value)
+    internal unsafe static ᜆ.n Increment(ᜆ.n* value)
     {
         *(int*)(void*)value = *(int*)(void*)value + 1;
         ᜆ.n result = (ᜆ.n)(*(int*)(void*)value);
@@ -162,7 +162,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static ᜟ* qk(ᝁ* self)
+    internal unsafe static ᜟ* GetHandle(ᝁ* self)
     {
         ᜟ* result = (ᜟ*)*(int*)(void*)self;
         return result;
@@ -459,7 +459,7 @@ internal partial class Module1
     /// Grows the rectangle in place by 30 on every side. For example, (100, 100, 200, 200) becomes
     /// (70, 70, 230, 230). No clamping is applied.
     /// </summary>
-    internal unsafe static void ᜀ(ᝇ* self, ᜣ* rect)
+    internal unsafe static void Inflate(ᝇ* self, ᜣ* rect)
     {
         *(int*)(void*)rect -= 30;
         *(int*)((nint)rect + 4L) -= 30;
@@ -471,7 +471,7 @@ internal partial class Module1
     /// Like the in-place version, but reads from source and writes target, so source is left
     /// unchanged.
     /// </summary>
-    internal unsafe static void ᜀ(ᝇ* self, ᜣ* source, ᜣ* target)
+    internal unsafe static void InflateTo(ᝇ* self, ᜣ* source, ᜣ* target)
     {
         *(int*)(void*)target = *(int*)(void*)source - 30;
         *(int*)((nint)target + 4L) = *(int*)((nint)source + 4L) - 30;
@@ -483,7 +483,7 @@ internal partial class Module1
     /// Shrinks by 30 on every side. A side shorter than 60 comes out inverted: (100, 100, 150, 150)
     /// gives (130, 130, 120, 120), and nothing here checks that.
     /// </summary>
-    internal unsafe static void ᜁ(ᝇ* self, ᜣ* source, ᜣ* target)
+    internal unsafe static void DeflateTo(ᝇ* self, ᜣ* source, ᜣ* target)
     {
         *(int*)(void*)target = *(int*)(void*)source + 30;
         *(int*)((nint)target + 4L) = *(int*)((nint)source + 4L) + 30;
@@ -550,7 +550,7 @@ internal partial class Module1
     /// <summary>
     /// Teardown order: ᜇ first, then the block at +1308, then qx on +1312, then ᜉ.
     /// </summary>
-    internal unsafe static void ᜃ(ᝇ* self)
+    internal unsafe static void Teardown(ᝇ* self)
     {
         ᜇ(self);
         // The field is zeroed after aoy, so a repeat call does not release it again.
@@ -660,7 +660,7 @@ internal partial class Module1
     {
         ᜟ* current;
         bool changed = false;
-        current = qk((ᝁ*)((nint)self + 12L));
+        current = GetHandle((ᝁ*)((nint)self + 12L));
         if ((nint)current != (nint)item)
         {
             if (current != null)
@@ -825,7 +825,7 @@ internal partial class Module1
     /// &lt;= top contains no point.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ᜀ(ah* point, ᜣ* rect)
+    internal unsafe static bool PointInRect(ah* point, ᜣ* rect)
     {
         int flag;
         if (*(int*)(void*)point >= *(int*)(void*)rect && *(int*)(void*)point < *(int*)((nint)rect + 8L) && *(int*)((nint)point + 4L) >= *(int*)((nint)rect + 4L) && *(int*)((nint)point + 4L) < *(int*)((nint)rect + 12L))
@@ -881,7 +881,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ql(ᝁ* self)
+    internal unsafe static bool HasHandle(ᝁ* self)
     {
         int flag;
         if (*(int*)(void*)self != 0)

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool amg(ᜍ.ck* owner)
+    internal static unsafe bool UpdateEntryLimits(ᜍ.ck* owner)
     {
         // Walks ten entries of 136 bytes each, from offset 2476 up to 3836 (1360 / 136 = 10).
         // Returns true only if some entry's value at +92 or +116 actually changed, so callers can
@@ -72,7 +72,7 @@ internal partial class Module1
         return changed;
     }
 
-    internal static unsafe void ᜌ(ᜍ.ck* owner)
+    internal static unsafe void FreeEntryBuffers(ᜍ.ck* owner)
     {
         ᜍ.ci* end = (ᜍ.ci*)((byte*)owner + 3836);
         for (ᜍ.ci* entry = (ᜍ.ci*)((byte*)owner + 2476); entry != end; entry = (ᜍ.ci*)((byte*)entry + 136))
@@ -97,7 +97,7 @@ internal partial class Module1
     internal static unsafe ᝁ.ᜁ ajq(ᜍ.ck* owner)
     {
         ᝁ.ᜁ status = qq((ᝁ*)((byte*)owner + 12));
-        // Status 2 comes from bit 64, which ᜆ sets when zv rejects the handle.
+        // Status 2 comes from bit 64, which IsHandleValid sets when zv rejects the handle.
         if (status == (ᝁ.ᜁ)2)
         {
             if (!ajh((ᜍ.ck.ᜀ*)((byte*)owner + 1880)))
@@ -109,7 +109,7 @@ internal partial class Module1
         return status;
     }
 
-    internal static unsafe int ᜀ(ᜍ.ck* owner, uint kind, char* buffer, int capacity)
+    internal static unsafe int LoadKindString(ᜍ.ck* owner, uint kind, char* buffer, int capacity)
     {
         uint textId;
         switch (kind)
@@ -222,7 +222,7 @@ internal partial class Module1
     internal static unsafe void amn(ᜍ.ck* owner, int enable)
     {
         ᜍ.ck.ᜀ* state = (ᜍ.ck.ᜀ*)((byte*)owner + 1880);
-        bool isOpen = ql((ᝁ*)((byte*)owner + 12));
+        bool isOpen = HasHandle((ᝁ*)((byte*)owner + 12));
         bool wasActive = ajh(state);
         bool notify = false;
         mq(state);
@@ -264,7 +264,7 @@ internal partial class Module1
     internal static unsafe void ᜁ(ᜍ.ck* owner, int enable)
     {
         ᜍ.ck.ᜀ* state = (ᜍ.ck.ᜀ*)((byte*)owner + 1880);
-        bool isOpen = ql((ᝁ*)((byte*)owner + 12));
+        bool isOpen = HasHandle((ᝁ*)((byte*)owner + 12));
         bool wasActive = ajh(state);
         mq(state);
         // A window that is not open is never enabled here, whatever the caller passes.
@@ -306,7 +306,7 @@ internal partial class Module1
 
     internal static unsafe void ᜀ(ᜍ.ck* owner, [MarshalAs(UnmanagedType.U1)] bool value)
     {
-        ᜁ(owner, value);
+        SetVisible(owner, value);
         ᜅ(owner, true);
         if (value)
         {
@@ -345,7 +345,7 @@ internal partial class Module1
         *(int*)(bytes + 2436) = nextRow;
     }
 
-    internal static unsafe void ᜁ(ᜍ.ck* owner, [MarshalAs(UnmanagedType.U1)] bool show)
+    internal static unsafe void SetVisible(ᜍ.ck* owner, [MarshalAs(UnmanagedType.U1)] bool show)
     {
         mq((ᜍ.ck.ᜀ*)((byte*)owner + 1880));
         if (ᜋ((ᜍ.ch*)((byte*)owner + 1876)) && *(int*)((byte*)owner + 4144) != 0)
@@ -386,7 +386,7 @@ internal partial class Module1
         return *(int*)((byte*)owner + 4356) == 0;
     }
 
-    internal static unsafe void ᜀ(ᜍ.ck* owner, ᜡ* context, ᜣ* area, [MarshalAs(UnmanagedType.U1)] bool fill)
+    internal static unsafe void PaintBackground(ᜍ.ck* owner, ᜡ* context, ᜣ* area, [MarshalAs(UnmanagedType.U1)] bool fill)
     {
         // The branches are tested in order, so the state at offset 1880 takes precedence over both
         // option checks. In that case the area is painted only when fill is true.
@@ -578,7 +578,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ᜆ(ᝁ* window)
+    internal static unsafe bool IsHandleValid(ᝁ* window)
     {
         if (*(int*)window == 0)
         {
@@ -598,11 +598,11 @@ internal partial class Module1
     internal static unsafe ᝁ.ᜁ qq(ᝁ* window)
     {
         ᝁ.ᜁ status = (ᝁ.ᜁ)0;
-        if (!ᜆ(window))
+        if (!IsHandleValid(window))
         {
-            // Status 0 means ᜆ still accepts the window. Otherwise the status is 2 if bit 64 is
-            // set and 1 if not. Bits 1 and 64 are then cleared, so the same state is reported only
-            // once.
+            // Status 0 means IsHandleValid still accepts the window. Otherwise the status is 2 if
+            // bit 64 is set and 1 if not. Bits 1 and 64 are then cleared, so the same state is
+            // reported only once.
             status = ang((ᝁ.ᜀ*)((byte*)window + 12)) ? (ᝁ.ᜁ)2 : (ᝁ.ᜁ)1;
             ᜍ((ᝁ.ᜀ*)((byte*)window + 12));
         }
@@ -610,7 +610,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ᜀ(ᝁ* window, uint message, uint wParam, int lParam, int* result)
+    internal static unsafe bool SendMessage(ᝁ* window, uint message, uint wParam, int lParam, int* result)
     {
         // A send is refused without touching the failure count when there is no handle or when bit
         // 32 is set.
@@ -623,12 +623,12 @@ internal partial class Module1
             *(int*)((byte*)window + 8) = 0;
             return true;
         }
-        if (ᜆ(window))
+        if (IsHandleValid(window))
         {
             *(int*)((byte*)window + 8) = *(int*)((byte*)window + 8) + 1;
-            // After 10 consecutive failed sends while ᜆ still accepts the window, bit 32 is set
-            // and every later send returns false at the first test. Any successful send resets the
-            // count at offset 8 to zero.
+            // After 10 consecutive failed sends while IsHandleValid still accepts the window, bit
+            // 32 is set and every later send returns false at the first test. Any successful send
+            // resets the count at offset 8 to zero.
             if ((uint)*(int*)((byte*)window + 8) >= 10u)
             {
                 ᜊ((ᝁ.ᜀ*)((byte*)window + 12));
@@ -639,15 +639,16 @@ internal partial class Module1
 
     internal static unsafe void adj(ᝁ* window)
     {
-        // ᜆ runs again only when the handle is set, differs from sn(), and aoh returns null.
+        // IsHandleValid runs again only when the handle is set, differs from sn(), and aoh returns
+        // null.
         if (*(int*)window != 0 && *(int*)window != (int)sn() && aoh(*(int*)window) == null)
         {
-            ᜆ(window);
+            IsHandleValid(window);
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ade(ᝁ* window, uint flags)
+    internal static unsafe bool Redraw(ᝁ* window, uint flags)
     {
         if (*(int*)window == 0)
         {
@@ -657,7 +658,7 @@ internal partial class Module1
         {
             return true;
         }
-        ᜆ(window);
+        IsHandleValid(window);
         return false;
     }
 
@@ -672,7 +673,7 @@ internal partial class Module1
         {
             return true;
         }
-        ᜆ(window);
+        IsHandleValid(window);
         return false;
     }
 
@@ -687,12 +688,12 @@ internal partial class Module1
         {
             return true;
         }
-        ᜆ(window);
+        IsHandleValid(window);
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ᜀ(ᝁ* window, ᜟ* message, ah* info, uint flags)
+    internal static unsafe bool MapPoints(ᝁ* window, ᜟ* target, ah* points, uint count)
     {
         if (*(int*)window == 0)
         {
@@ -701,7 +702,7 @@ internal partial class Module1
         // A zero result from the call still counts as success if sk() returns zero. pu(0u) runs
         // just before the call.
         pu(0u);
-        if (ᜀ(*(int*)window, message, info, flags) != 0)
+        if (ᜀ(*(int*)window, target, points, count) != 0)
         {
             return true;
         }
@@ -709,12 +710,12 @@ internal partial class Module1
         {
             return true;
         }
-        ᜆ(window);
+        IsHandleValid(window);
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ᜀ(ᝁ* window, bg* info)
+    internal static unsafe bool GetMinMaxInfo(ᝁ* window, bg* info)
     {
         bool succeeded = ᜀ(window, 36u, 0u, info, 0);
         if (!succeeded)

@@ -791,7 +791,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool MatchesTarget(ᜍ.ck* state, ah* item)
    {
-      bool result = ᜀ(item, (ᜣ*)((nint)state + 4152));
+      bool result = PointInRect(item, (ᜣ*)((nint)state + 4152));
       return result;
    }
    /// <summary>
@@ -844,7 +844,7 @@ internal partial class Module1
                result = ᜀ(state, request);
                handled = true;
             }
-            else if ((nuint)(uint)(*(int*)request) == (nuint)(nint)qk((ᝁ*)((nint)state + 12))) {
+            else if ((nuint)(uint)(*(int*)request) == (nuint)(nint)GetHandle((ᝁ*)((nint)state + 12))) {
                extra = (uint)(*(int*)((nint)request + 12));
             }
          }
