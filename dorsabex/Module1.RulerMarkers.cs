@@ -41,7 +41,7 @@ internal partial class Module1
     /// and 540, the value 32768 means "no offset": the block takes the anchor as is and gets ᜃ
     /// instead of ᜄ.
     /// </summary>
-    internal static unsafe void acl(ᜋ.ភ* header)
+    internal static unsafe void PositionBlocks(ᜋ.ភ* header)
     {
         if (ᜀ((ᜋ.ភ.ᜀ*)((ulong)header + (ulong)1880)))
         {
@@ -171,7 +171,7 @@ internal partial class Module1
     /// The positions are recomputed only when ᜃ accepts the flags at 2359, and only after aaw and
     /// ago have run. The step stops early if ᜂ then reports on the same flags.
     /// </summary>
-    internal static unsafe void ᜀ(ᜋ.ភ* header, ᜡ* debugInfo)
+    internal static unsafe void RefreshBlocks(ᜋ.ភ* header, ᜡ* dc)
     {
         if (!ᜃ((ᜋ.ទ.ᜀ*)((ulong)header + (ulong)2359)))
         {
@@ -179,14 +179,14 @@ internal partial class Module1
         }
         aaw((ᜋ.ទ.ᜀ*)((ulong)header + (ulong)2359));
         ago(header);
-        acl(header);
+        PositionBlocks(header);
         if (ᜂ((ᜋ.ទ.ᜀ*)((ulong)header + (ulong)2359)))
         {
             return;
         }
-        if (debugInfo != null)
+        if (dc != null)
         {
-            ᜀ(header, debugInfo, false, 0);
+            ᜀ(header, dc, false, 0);
         }
         else
         {

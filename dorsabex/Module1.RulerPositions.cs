@@ -416,7 +416,7 @@ internal partial class Module1
 
     internal static unsafe void Update(ᜋ.ភ* state, ᜡ* context, [MarshalAs(UnmanagedType.U1)] bool full)
     {
-        ᜀ(state, context);
+        RefreshBlocks(state, context);
         if (full)
         {
             ᜄ(state, context);

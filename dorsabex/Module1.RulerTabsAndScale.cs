@@ -188,7 +188,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ᜀ(ᜋ.ភ* state, ᜋ.ន* result, ᜋ.ប* rect)
+	internal static unsafe bool HitTest(ᜋ.ភ* state, ᜋ.ន* result, ᜋ.ប* rect)
 	{
 		ᜋ.ឈ* modes = (ᜋ.ឈ*)((nint)state + 1876);
 		bool found = ᜁ(state, result, rect);
@@ -332,9 +332,9 @@ internal partial class Module1
 	/// position, and position 0 marks an empty slot. Ordinary stops stay in ascending position
 	/// order ahead of the single kind-5 entry. The count lives at state+2355.
 	/// </summary>
-	internal static unsafe void ᜀ(ᜋ.ភ* state, int position, uint kind)
+	internal static unsafe void AddTabStop(ᜋ.ភ* state, int position, uint kind)
 	{
-		ស* slots = (ស*)((nint)state + 2313);
+		TabSlot* slots = (TabSlot*)((nint)state + 2313);
 		// A kind-5 entry takes the first empty slot or replaces the existing kind-5 slot, so at
 		// most one exists. The count becomes its index plus one.
 		if (kind == 5u)
@@ -412,7 +412,7 @@ internal partial class Module1
 	/// Closes the gap at index by moving later slots down. It then resets the final slot to kind 1
 	/// at position 0 so that slot reads as empty.
 	/// </summary>
-	internal static unsafe void ᜀ(ᜋ.ភ* state, ស* slots, uint index)
+	internal static unsafe void RemoveTabStop(ᜋ.ភ* state, TabSlot* slots, uint index)
 	{
 		if (index < 13u)
 		{
@@ -431,7 +431,7 @@ internal partial class Module1
 	internal static unsafe void ᜂ(ᜋ.ភ* state, ᜋ.ម* transform)
 	{
 		bool changed = false;
-		int position = agy(state, ᜀ(state, *(int*)((nint)state + 2624) - *(int*)((nint)state + 2632) - *(int*)((nint)state + 1892), global::ᜋ.ឦ.ᜀ.ᜄ) + *(int*)((nint)state + 1904));
+		int position = agy(state, SnapToUnits(state, *(int*)((nint)state + 2624) - *(int*)((nint)state + 2632) - *(int*)((nint)state + 1892), global::ᜋ.ឦ.ᜀ.ᜄ) + *(int*)((nint)state + 1904));
 		int offset;
 		if (*(int*)((nint)state + 216) != 0)
 		{
@@ -490,7 +490,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ᜉ(ᜋ.ភ* state, ᜡ* dc)
+	internal static unsafe void UpdateTickScale(ᜋ.ភ* state, ᜡ* dc)
 	{
 		*(int*)((nint)state + 2408) = 1;
 		*(int*)((nint)state + 2412) = 1;
@@ -571,7 +571,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe int ᜀ(ᜋ.ភ* state, int value, ᜋ.ឦ.ᜀ mode)
+	internal static unsafe int SnapToUnits(ᜋ.ភ* state, int value, ᜋ.ឦ.ᜀ mode)
 	{
 		if (*(int*)((nint)state + 2400) == 2)
 		{

@@ -121,6 +121,7 @@ internal struct Selection
 internal struct TXIterationIndex { }
 internal struct TXWindow { }
 internal struct TXWindowBase { }
+internal struct TabSlot { }
 internal struct UpdateRegion { }
 internal struct ViewBase { }
 internal struct WindowBase { }
@@ -326,4 +327,3 @@ internal struct ᝅ { }
 internal struct ᝇ { }
 internal struct ᝉ { }
 internal struct ខ { }
-internal struct ស { }
