@@ -82,17 +82,17 @@ internal partial class Module1
         // from set to clear.
         var wasSet = yz((ᜉ.ᝧ.ᜀ*)((nint)state + 1880));
         ᜑ((ᜉ.ᝧ.ᜀ*)((nint)state + 1880));
-        var current = ᜁ(state, 1u);
+        var current = GetOriginalSlotValue(state, 1u);
         uint candidate;
-        // 1610612736 from ᜁ is handled the same way in both lookups below and leads to ᜉ on the
-        // flag.
+        // 1610612736 from GetOriginalSlotValue is handled the same way in both lookups below and
+        // leads to ᜉ on the flag.
         if (current == 1610612736u)
         {
             ᜉ((ᜉ.ᝧ.ᜀ*)((nint)state + 1880));
         }
         else if (ᜉ((ᜉ.ᝤ*)((nint)state + 1876)))
         {
-            candidate = ᜁ(state, 2u);
+            candidate = GetOriginalSlotValue(state, 2u);
             if (candidate == 1610612736u)
             {
                 ᜉ((ᜉ.ᝧ.ᜀ*)((nint)state + 1880));
@@ -105,7 +105,7 @@ internal partial class Module1
         var isSet = yz((ᜉ.ᝧ.ᜀ*)((nint)state + 1880));
         if (isSet)
         {
-            current = ᜁ(state, 0u);
+            current = GetOriginalSlotValue(state, 0u);
             // The search starts at 197121 and moves up by one. Only 14 values are excluded, so the
             // loop stops by 197135 at the latest.
             candidate = 197121u;

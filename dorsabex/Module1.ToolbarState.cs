@@ -581,7 +581,7 @@ internal partial class Module1
     /// Slot words start at byte 2048 + 32*4 = 2176, four bytes each. Index 0 reads offset 2176 and
     /// index 3 reads 2188. The index is not range-checked.
     /// </summary>
-    internal static unsafe uint ᜁ(ᜉ.ᝧ* state, uint index)
+    internal static unsafe uint GetOriginalSlotValue(ᜉ.ᝧ* state, uint index)
     {
         var ret = (uint)(*(int*)((byte*)state + 2048 + (int)((index + 32u) * 4u)));
         return ret;
@@ -590,7 +590,7 @@ internal partial class Module1
     /// Uses the same offset rule as the reader above, so index n always addresses the word that the
     /// reader returns for n.
     /// </summary>
-    internal static unsafe void ᜀ(ᜉ.ᝧ* state, uint index, uint value)
+    internal static unsafe void SetOriginalSlotValue(ᜉ.ᝧ* state, uint index, uint value)
     {
         *(int*)((byte*)state + 2048 + (int)((index + 32u) * 4u)) = (int)value;
     }
@@ -632,7 +632,7 @@ internal partial class Module1
         }
         return ret;
     }
-    internal static unsafe void vz(ᜉ.ᝧ* state, uint packed, int value)
+    internal static unsafe void ApplyPackedValue(ᜉ.ᝧ* state, uint packed, int value)
     {
         // Does nothing when value already matches the word at offset 4.
         if (value != *(int*)((byte*)state + 4))
@@ -779,7 +779,7 @@ internal partial class Module1
     /// <summary>
     /// handle is turned directly into a pointer. The method always returns 0.
     /// </summary>
-    internal static unsafe int wg(ᜉ.ᝧ* state, int handle)
+    internal static unsafe int HandleRequest(ᜉ.ᝧ* state, int handle)
     {
         int result = 0;
         // A zero handle is ignored.

@@ -15,19 +15,19 @@ internal partial class Module1
     /// <summary>
     /// Zeroes the fields before the reset, so the reset finds no owner and releases nothing.
     /// </summary>
-    internal unsafe static ᜂ.ᜏ* ᜀ(ᜂ.ᜏ* self)
+    internal unsafe static ᜂ.ᜏ* Initialize(ᜂ.ᜏ* self)
     {
-        ᜀ((ᜂ.ᜐ*)self);
-        ᜁ((ᜂ.ᜐ*)self);
+        Initialize((ᜂ.ᜐ*)self);
+        Reset((ᜂ.ᜐ*)self);
         return self;
     }
 
-    internal unsafe static void pg(ᜂ.ᜏ* self)
+    internal unsafe static void Destroy(ᜂ.ᜏ* self)
     {
-        pi((ᜂ.ᜐ*)self);
+        ReleaseOwner((ᜂ.ᜐ*)self);
     }
 
-    internal unsafe static ᜂ.ᜐ* ᜀ(ᜂ.ᜐ* self)
+    internal unsafe static ᜂ.ᜐ* Initialize(ᜂ.ᜐ* self)
     {
         *(int*)(void*)self = 0;
         *(int*)((nint)self + 4L) = 0;
@@ -37,7 +37,7 @@ internal partial class Module1
     /// <summary>
     /// Releases the owner but leaves both fields as they are.
     /// </summary>
-    internal unsafe static void pi(ᜂ.ᜐ* self)
+    internal unsafe static void ReleaseOwner(ᜂ.ᜐ* self)
     {
         if (*(int*)((nint)self + 4L) != 0)
         {
@@ -48,16 +48,16 @@ internal partial class Module1
     /// <summary>
     /// Resets to no buffer and no owner, releasing any current owner.
     /// </summary>
-    internal unsafe static void ᜁ(ᜂ.ᜐ* self)
+    internal unsafe static void Reset(ᜂ.ᜐ* self)
     {
-        ᜀ(self, null, null);
+        SetBuffer(self, null, null);
     }
 
     /// <summary>
     /// Stores a buffer and an owner, both as 32-bit ints, so this layout assumes 32-bit addresses.
     /// A null owner leaves the block with no owner.
     /// </summary>
-    internal unsafe static void ᜀ(ᜂ.ᜐ* self, byte* buffer, ᜂ.ᜆ* owner)
+    internal unsafe static void SetBuffer(ᜂ.ᜐ* self, byte* buffer, ᜂ.ᜆ* owner)
     {
         // The new owner goes through ᜀ before the old one goes through ᜁ. When both are the same
         // object, that object sees ᜀ first, so keep this order.
@@ -513,7 +513,7 @@ internal partial class Module1
 
     internal unsafe static void ᜀ(ᝇ* self, ᜟ* item)
     {
-        adj((ᝁ*)((nint)self + 12L));
+        Focus((ᝁ*)((nint)self + 12L));
     }
 
     internal unsafe static void ᜁ(ᝇ* self, ᜣ* rect)

@@ -191,7 +191,7 @@ internal partial class Module1
         }
         else
         {
-            adj((ᝁ*)((byte*)owner + 12));
+            Focus((ᝁ*)((byte*)owner + 12));
         }
     }
 
@@ -637,7 +637,7 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe void adj(ᝁ* window)
+    internal static unsafe void Focus(ᝁ* window)
     {
         // IsHandleValid runs again only when the handle is set, differs from sn(), and aoh returns
         // null.
