@@ -726,28 +726,28 @@ internal partial class Module1
     /// <summary>
     /// Releases the parts at offsets 0 and 28, then clears the byte at 56.
     /// </summary>
-    internal static unsafe void ᜁ(ᜋ.ត* item)
+    internal static unsafe void Release(ᜋ.ត* item)
     {
-        ᜁ((ᜋ.ឌ*)item);
-        ᜁ((ᜋ.ណ*)((ulong)item + (ulong)28));
+        Release((ᜋ.ឌ*)item);
+        Release((ᜋ.ណ*)((ulong)item + (ulong)28));
         *(sbyte*)((ulong)item + (ulong)56) = 0;
     }
     internal static unsafe void abh(ᜋ.ទ.ᜀ* flags)
     {
         *(int*)flags &= -2;
     }
-    internal static unsafe void ᜀ(ᜋ.ទ* item)
+    internal static unsafe void Clear(ᜋ.ទ* item)
     {
         ᜀ((void*)item, 0, 275U);
     }
     /// <summary>
     /// The zero-fill runs last. Running it first would hand the release steps cleared fields.
     /// </summary>
-    internal static unsafe void ᜁ(ᜋ.ទ* item)
+    internal static unsafe void Release(ᜋ.ទ* item)
     {
-        ᜁ((ᜋ.ថ*)item);
-        ᜁ((ᜋ.ត*)((ulong)item + (ulong)32));
-        ᜀ(item);
+        Release((ᜋ.ថ*)item);
+        Release((ᜋ.ត*)((ulong)item + (ulong)32));
+        Clear(item);
     }
     internal static unsafe void ᜀ(ᜋ.ធ* item)
     {

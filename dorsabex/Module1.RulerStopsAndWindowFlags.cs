@@ -53,7 +53,7 @@ internal partial class Module1
                 changed = true;
             }
             ᜡ((ᜋ.ភ.ᜀ*)((nint)state + 1880));
-            ᜁ((ᜋ.ថ*)((nint)state + 2088));
+            Release((ᜋ.ថ*)((nint)state + 2088));
         }
         ago(state);
         return changed;

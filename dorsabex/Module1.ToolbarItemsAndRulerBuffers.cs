@@ -288,68 +288,68 @@ internal partial class Module1
         return flags;
     }
 
-    internal static unsafe void ᜀ(ᜋ.ឌ* buffer)
+    internal static unsafe void Clear(ᜋ.ឌ* buffer)
     {
         // Zeroes all 28 bytes without releasing anything held in the first field.
         ᜀ((void*)buffer, 0, 28u);
     }
 
-    internal static unsafe void ᜁ(ᜋ.ឌ* buffer)
+    internal static unsafe void Release(ᜋ.ឌ* buffer)
     {
         // Passes the value in the first field to qa, then zeroes the whole buffer, so a second
         // call gives qa a 0.
         qa(*(int*)buffer);
-        ᜀ(buffer);
+        Clear(buffer);
     }
 
-    internal static unsafe ᜋ.ឌ* aan(ᜋ.ឌ* buffer)
+    internal static unsafe ᜋ.ឌ* Initialize(ᜋ.ឌ* buffer)
     {
-        ᜀ(buffer);
+        Clear(buffer);
         return buffer;
     }
 
-    internal static unsafe void ᜂ(ᜋ.ឌ* buffer)
+    internal static unsafe void Destroy(ᜋ.ឌ* buffer)
     {
-        ᜁ(buffer);
+        Release(buffer);
     }
 
-    internal static unsafe ᜋ.ឌ* ᜀ(ᜋ.ឌ* target, ᜋ.ឌ* source)
+    internal static unsafe ᜋ.ឌ* MoveAssign(ᜋ.ឌ* target, ᜋ.ឌ* source)
     {
-        ᜁ(target, source);
+        Move(target, source);
         var result = target;
         return result;
     }
 
-    internal static unsafe void ᜀ(ᜋ.ណ* buffer)
+    internal static unsafe void Clear(ᜋ.ណ* buffer)
     {
         ᜀ((void*)buffer, 0, 28u);
     }
 
-    internal static unsafe void ᜁ(ᜋ.ណ* buffer)
+    internal static unsafe void Release(ᜋ.ណ* buffer)
     {
         qa(*(int*)buffer);
-        ᜀ(buffer);
+        Clear(buffer);
     }
 
-    internal static unsafe ᜋ.ណ* aap(ᜋ.ណ* buffer)
+    internal static unsafe ᜋ.ណ* Initialize(ᜋ.ណ* buffer)
     {
-        ᜀ(buffer);
+        Clear(buffer);
         return buffer;
     }
 
-    internal static unsafe void ᜂ(ᜋ.ណ* buffer)
+    internal static unsafe void Destroy(ᜋ.ណ* buffer)
     {
-        ᜁ(buffer);
+        Release(buffer);
     }
 
-    internal static unsafe ᜋ.ណ* ᜀ(ᜋ.ណ* target, ᜋ.ណ* source)
+    internal static unsafe ᜋ.ណ* MoveAssign(ᜋ.ណ* target, ᜋ.ណ* source)
     {
-        ᜁ(target, source);
+        Move(target, source);
         var result = target;
         return result;
     }
 
-    internal static unsafe void ᜀ(ᜋ.ត* target, ᜋ.ត* source)
+    internal static unsafe void Move(ᜋ.ត* target, ᜋ.ត* source)
     {
         if ((nint)target == (nint)source)
         {
@@ -357,37 +357,37 @@ internal partial class Module1
         }
         // The composite is laid out as a 28-byte buffer at 0, a second 28-byte buffer at 28 and a
         // byte at 56. Both buffers are moved, not copied.
-        ᜀ((ᜋ.ឌ*)target, (ᜋ.ឌ*)source);
-        ᜀ((ᜋ.ណ*)((nint)target + 28), (ᜋ.ណ*)((nint)source + 28));
+        MoveAssign((ᜋ.ឌ*)target, (ᜋ.ឌ*)source);
+        MoveAssign((ᜋ.ណ*)((nint)target + 28), (ᜋ.ណ*)((nint)source + 28));
         *(byte*)((nint)target + 56) = *(byte*)((nint)source + 56);
     }
 
-    internal static unsafe ᜋ.ត* aar(ᜋ.ត* target, ᜋ.ត* source)
+    internal static unsafe ᜋ.ត* MoveAssign(ᜋ.ត* target, ᜋ.ត* source)
     {
-        ᜀ(target, source);
+        Move(target, source);
         var result = target;
         return result;
     }
 
-    internal static unsafe void ᜀ(ᜋ.ថ* buffer)
+    internal static unsafe void Clear(ᜋ.ថ* buffer)
     {
         ᜀ((void*)buffer, 0, 32u);
     }
 
-    internal static unsafe void ᜁ(ᜋ.ថ* buffer)
+    internal static unsafe void Release(ᜋ.ថ* buffer)
     {
         qa(*(int*)buffer);
-        ᜀ(buffer);
+        Clear(buffer);
     }
 
-    internal static unsafe void ᜂ(ᜋ.ថ* buffer)
+    internal static unsafe void Destroy(ᜋ.ថ* buffer)
     {
-        ᜁ(buffer);
+        Release(buffer);
     }
 
-    internal static unsafe ᜋ.ថ* ᜀ(ᜋ.ថ* target, ᜋ.ថ* source)
+    internal static unsafe ᜋ.ថ* MoveAssign(ᜋ.ថ* target, ᜋ.ថ* source)
     {
-        ᜁ(target, source);
+        Move(target, source);
         var result = target;
         return result;
     }
@@ -405,14 +405,14 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void aax(ᜋ.ទ* target, ᜋ.ទ* source)
+    internal static unsafe void Move(ᜋ.ទ* target, ᜋ.ទ* source)
     {
         if ((nint)target == (nint)source)
         {
             return;
         }
-        ᜀ((ᜋ.ថ*)target, (ᜋ.ថ*)source);
-        aar((ᜋ.ត*)((nint)target + 32), (ᜋ.ត*)((nint)source + 32));
+        MoveAssign((ᜋ.ថ*)target, (ᜋ.ថ*)source);
+        MoveAssign((ᜋ.ត*)((nint)target + 32), (ᜋ.ត*)((nint)source + 32));
         // The 186 raw bytes from offset 89, ending at 275, are copied directly with no ownership
         // handling.
         ᜀ((void*)((nint)target + 89), (void*)((nint)source + 89), 186u);
@@ -450,7 +450,7 @@ internal partial class Module1
         return flags;
     }
 
-    internal static unsafe void aao(ᜋ.ឌ* target, ᜋ.ឌ* source)
+    internal static unsafe void CopyUnowned(ᜋ.ឌ* target, ᜋ.ឌ* source)
     {
         if ((nint)target == (nint)source)
         {
@@ -462,7 +462,7 @@ internal partial class Module1
         *(int*)target = 0;
     }
 
-    internal static unsafe void aaq(ᜋ.ណ* target, ᜋ.ណ* source)
+    internal static unsafe void CopyUnowned(ᜋ.ណ* target, ᜋ.ណ* source)
     {
         if ((nint)target == (nint)source)
         {
@@ -472,18 +472,18 @@ internal partial class Module1
         *(int*)target = 0;
     }
 
-    internal static unsafe void ᜁ(ᜋ.ត* target, ᜋ.ត* source)
+    internal static unsafe void CopyUnowned(ᜋ.ត* target, ᜋ.ត* source)
     {
         if ((nint)target == (nint)source)
         {
             return;
         }
-        aao((ᜋ.ឌ*)target, (ᜋ.ឌ*)source);
-        aaq((ᜋ.ណ*)((nint)target + 28), (ᜋ.ណ*)((nint)source + 28));
+        CopyUnowned((ᜋ.ឌ*)target, (ᜋ.ឌ*)source);
+        CopyUnowned((ᜋ.ណ*)((nint)target + 28), (ᜋ.ណ*)((nint)source + 28));
         *(byte*)((nint)target + 56) = *(byte*)((nint)source + 56);
     }
 
-    internal static unsafe void aau(ᜋ.ថ* target, ᜋ.ថ* source)
+    internal static unsafe void CopyUnowned(ᜋ.ថ* target, ᜋ.ថ* source)
     {
         if ((nint)target == (nint)source)
         {
@@ -615,19 +615,19 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe ᜋ.ឌ* ᜀ(ᜋ.ឌ* target, ᜋ.ឌ* source, [MarshalAs(UnmanagedType.U1)] bool move)
+    internal static unsafe ᜋ.ឌ* Assign(ᜋ.ឌ* target, ᜋ.ឌ* source, [MarshalAs(UnmanagedType.U1)] bool move)
     {
-        // Returning early on self-assignment keeps ᜀ(target) from wiping the source.
+        // Returning early on self-assignment keeps Clear(target) from wiping the source.
         if ((nint)target == (nint)source)
         {
             return target;
         }
         // Zeroes the target without releasing it, so whatever the target held before is not passed
         // to qa.
-        ᜀ(target);
+        Clear(target);
         if (move)
         {
-            ᜁ(target, source);
+            Move(target, source);
         }
         else
         {
@@ -638,7 +638,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void ᜁ(ᜋ.ឌ* target, ᜋ.ឌ* source)
+    internal static unsafe void Move(ᜋ.ឌ* target, ᜋ.ឌ* source)
     {
         if ((nint)target == (nint)source)
         {
@@ -646,34 +646,34 @@ internal partial class Module1
         }
         // Order matters: target is released before the bytes arrive, and source is zeroed
         // afterwards so only one buffer ends up holding the value.
-        ᜁ(target);
+        Release(target);
         ᜀ((void*)target, (void*)source, 28u);
-        ᜀ(source);
+        Clear(source);
     }
 
-    internal static unsafe void ᜁ(ᜋ.ណ* target, ᜋ.ណ* source)
+    internal static unsafe void Move(ᜋ.ណ* target, ᜋ.ណ* source)
     {
         if ((nint)target == (nint)source)
         {
             return;
         }
-        ᜁ(target);
+        Release(target);
         ᜀ((void*)target, (void*)source, 28u);
-        ᜀ(source);
+        Clear(source);
     }
 
-    internal static unsafe void ᜁ(ᜋ.ថ* target, ᜋ.ថ* source)
+    internal static unsafe void Move(ᜋ.ថ* target, ᜋ.ថ* source)
     {
         if ((nint)target == (nint)source)
         {
             return;
         }
-        ᜁ(target);
+        Release(target);
         ᜀ((void*)target, (void*)source, 32u);
-        ᜀ(source);
+        Clear(source);
     }
 
-    internal static unsafe void ᜀ(ᜋ.ទ* target, ᜋ.ទ* source, ᜋ.ទ.ᜀ* options)
+    internal static unsafe void Assign(ᜋ.ទ* target, ᜋ.ទ* source, ᜋ.ទ.ᜀ* options)
     {
         if ((nint)target == (nint)source)
         {
@@ -683,20 +683,20 @@ internal partial class Module1
         // cleared.
         if (aav(options))
         {
-            ᜀ((ᜋ.ថ*)target, (ᜋ.ថ*)source);
+            MoveAssign((ᜋ.ថ*)target, (ᜋ.ថ*)source);
         }
         else
         {
-            aau((ᜋ.ថ*)target, (ᜋ.ថ*)source);
+            CopyUnowned((ᜋ.ថ*)target, (ᜋ.ថ*)source);
         }
         // Bit 32 does the same for the composite at offset 32.
         if (ᜁ(options))
         {
-            aar((ᜋ.ត*)((nint)target + 32), (ᜋ.ត*)((nint)source + 32));
+            MoveAssign((ᜋ.ត*)((nint)target + 32), (ᜋ.ត*)((nint)source + 32));
         }
         else
         {
-            ᜁ((ᜋ.ត*)((nint)target + 32), (ᜋ.ត*)((nint)source + 32));
+            CopyUnowned((ᜋ.ត*)((nint)target + 32), (ᜋ.ត*)((nint)source + 32));
         }
         ᜀ((void*)((nint)target + 89), (void*)((nint)source + 89), 186u);
     }
