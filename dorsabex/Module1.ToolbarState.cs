@@ -29,30 +29,12 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xd(ᜉ.ᝦ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 4) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 4) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xe(ᜉ.ᝦ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 8) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 8) != 0;
     }
     internal static unsafe void ᜁ(ᜉ.ᝦ.ᜀ* flags, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool enable)
     {
@@ -108,16 +90,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool uz(ᜉ.ᝦ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 1) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 1) != 0;
     }
     /// <summary>
     /// Assigns 2 rather than ORing it in, so every other bit in the word is wiped.
@@ -129,16 +102,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool va(ᜉ.ᝦ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 2) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 2) != 0;
     }
     internal static unsafe void ᜆ(ᜉ.ᝦ.ᜁ* flags)
     {
@@ -147,16 +111,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xi(ᜉ.ᝦ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 4) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 4) != 0;
     }
     /// <summary>
     /// Assigns 6 (bits 2 and 4 together) and wipes every other bit.
@@ -199,16 +154,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xk(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 1) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 1) != 0;
     }
     internal static unsafe void ᜆ(ᜉ.ᝧ.ᜀ* flags)
     {
@@ -225,16 +171,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool yy(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 8) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 8) != 0;
     }
     internal static unsafe void ᜉ(ᜉ.ᝧ.ᜀ* flags)
     {
@@ -243,16 +180,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool yz(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 32) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 32) != 0;
     }
     internal static unsafe void ᜊ(ᜉ.ᝧ.ᜀ* flags)
     {
@@ -276,16 +204,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool za(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 1024) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 1024) != 0;
     }
     internal static unsafe void ᜌ(ᜉ.ᝧ.ᜀ* flags)
     {
@@ -298,16 +217,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool zb(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 2048) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 2048) != 0;
     }
     internal static unsafe void ᜎ(ᜉ.ᝧ.ᜀ* flags)
     {
@@ -316,16 +226,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool zc(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 4096) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 4096) != 0;
     }
     internal static unsafe void ᜏ(ᜉ.ᝧ.ᜀ* flags)
     {
@@ -338,16 +239,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool zd(ᜉ.ᝧ.ᜀ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 8192) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 8192) != 0;
     }
     /// <summary>
     /// 56 is 8|16|32, so all three bits are cleared in one step.
@@ -394,16 +286,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜀ(ᜉ.ᝧ.ᜀ* flags, uint mask)
     {
-        bool ret;
-        if ((*(int*)flags & (int)mask) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & (int)mask) != 0;
     }
     internal static unsafe void ᜀ(ᜉ.ᝧ.ᜀ* flags, uint mask, uint bits)
     {
@@ -412,16 +295,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xm(ᜉ.ᝧ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 1) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 1) != 0;
     }
     internal static unsafe void my(ᜉ.ᝧ.ᜁ* flags)
     {
@@ -430,72 +304,27 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xn(ᜉ.ᝧ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 2) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 2) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xo(ᜉ.ᝧ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 4) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 4) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xp(ᜉ.ᝧ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 16) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 16) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xq(ᜉ.ᝧ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 32) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 32) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool xr(ᜉ.ᝧ.ᜁ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 64) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 64) != 0;
     }
     /// <summary>
     /// 8064 covers bits 128 through 4096 (128|256|512|1024|2048|4096).
@@ -604,33 +433,15 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜃ(ᜉ.ᝧ* state)
     {
-        bool ret;
         // True only when slot 1's byte is zero and the word at 1820 equals 1073741824 exactly. Any
         // extra bit in that word makes it false.
-        if (!wp(state, 1u) && *(int*)((byte*)state + 1820) == 1073741824)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return !wp(state, 1u) && *(int*)((byte*)state + 1820) == 1073741824;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜄ(ᜉ.ᝧ* state)
     {
-        bool ret;
         // Slot 0 is paired with the word at 1824 here, while ᜃ pairs slot 1 with 1820.
-        if (!wp(state, 0u) && *(int*)((byte*)state + 1824) == 1073741824)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return !wp(state, 0u) && *(int*)((byte*)state + 1824) == 1073741824;
     }
     internal static unsafe void ApplyPackedValue(ᜉ.ᝧ* state, uint packed, int value)
     {
@@ -660,44 +471,17 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜀ(ᜉ.ᝧ.ᜃ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 1) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 1) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜁ(ᜉ.ᝧ.ᜃ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 2) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 2) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜂ(ᜉ.ᝧ.ᜃ* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 4) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 4) != 0;
     }
     internal static unsafe ᜉ.ᝧ.ᜃ* ᜀ(ᜉ.ᝧ.ᜃ* flags, uint value)
     {
@@ -727,16 +511,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜀ(bf* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 1) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 1) != 0;
     }
     internal static unsafe void zw(bf* flags)
     {
@@ -745,16 +520,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ᜁ(bf* flags)
     {
-        bool ret;
-        if ((*(int*)flags & 2) != 0)
-        {
-            ret = (true);
-        }
-        else
-        {
-            ret = (false);
-        }
-        return ret;
+        return (*(int*)flags & 2) != 0;
     }
     internal static unsafe void zx(bf* flags)
     {

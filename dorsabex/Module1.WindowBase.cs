@@ -95,18 +95,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ᜀ(uint value)
     {
-        int flag;
-        if ((value & 0xFF000000u) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (value & 0xFF000000u) != 0;
     }
 
     internal unsafe static ᜃ.ᜍ* ᜀ(ᜃ.ᜍ* self)
@@ -148,18 +137,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᝁ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 2) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 2) != 0;
     }
 
     internal unsafe static ᜟ* GetHandle(ᝁ* self)
@@ -182,18 +160,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᝃ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 1) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 1) != 0;
     }
 
     internal unsafe static void ᜀ(ᝃ* self)
@@ -204,18 +171,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool qu(ᝃ* self)
     {
-        int flag;
-        if (*(int*)((nint)self + 40L) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)((nint)self + 40L) != 0;
     }
 
     /// <summary>
@@ -225,18 +181,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᝃ* self)
     {
-        int flag;
-        if (qu(self) && ᜀ((ᝃ.ᜀ*)((nint)self + 48L)) && *(int*)((nint)self + 52L) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return qu(self) && ᜀ((ᝃ.ᜀ*)((nint)self + 48L)) && *(int*)((nint)self + 52L) != 0;
     }
 
     internal unsafe static void ᜀ(ᝄ* self)
@@ -281,52 +226,19 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ra(ᝄ* left, ᝄ* right)
     {
-        int flag;
-        if (ᜀ((void*)left, (void*)right, 56) == 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return ᜀ((void*)left, (void*)right, 56) == 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᝄ* left, ᝄ* right)
     {
-        int flag;
-        if (!ra(left, right))
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return !ra(left, right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᝅ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 1) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 1) != 0;
     }
 
     /// <summary>
@@ -341,18 +253,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᝅ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 2) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 2) != 0;
     }
 
     internal unsafe static void rf(ᝅ* flags)
@@ -403,18 +304,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool rd(ᝅ* flags)
     {
-        int flag;
-        if (rc(flags) == 4u)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return rc(flags) == 4u;
     }
 
     internal unsafe static ᝅ* re(ᝅ* flags)
@@ -441,18 +331,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᝇ* self)
     {
-        int flag;
-        if (ᜀ((ᝅ*)((nint)self + 1836L)) && !rp(self))
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return ᜀ((ᝅ*)((nint)self + 1836L)) && !rp(self);
     }
 
     /// <summary>
@@ -698,18 +577,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool rp(ᝇ* self)
     {
-        int flag;
-        if (*(int*)((nint)self + 4L) != 0 && aod(*(int*)((nint)self + 4L)) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)((nint)self + 4L) != 0 && aod(*(int*)((nint)self + 4L)) != 0;
     }
 
     /// <summary>
@@ -805,18 +673,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ty(ᜄ.ᜎ* self)
     {
-        int flag;
-        if (*(int*)(void*)self == 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)(void*)self == 0;
     }
 
     /// <summary>
@@ -827,18 +684,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool PointInRect(ah* point, ᜣ* rect)
     {
-        int flag;
-        if (*(int*)(void*)point >= *(int*)(void*)rect && *(int*)(void*)point < *(int*)((nint)rect + 8L) && *(int*)((nint)point + 4L) >= *(int*)((nint)rect + 4L) && *(int*)((nint)point + 4L) < *(int*)((nint)rect + 12L))
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)(void*)point >= *(int*)(void*)rect && *(int*)(void*)point < *(int*)((nint)rect + 8L) && *(int*)((nint)point + 4L) >= *(int*)((nint)rect + 4L) && *(int*)((nint)point + 4L) < *(int*)((nint)rect + 12L);
     }
 
     /// <summary>
@@ -866,35 +712,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᝁ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 4) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 4) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasHandle(ᝁ* self)
     {
-        int flag;
-        if (*(int*)(void*)self != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)(void*)self != 0;
     }
 
     internal unsafe static uint qm(ᝁ* self)
@@ -924,35 +748,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᝁ* self)
     {
-        int flag;
-        if (*(int*)((nint)self + 496L) == 512)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)((nint)self + 496L) == 512;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝤ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x800) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x800) != 0;
     }
 
     /// <summary>
@@ -975,18 +777,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝤ* flags, uint mask)
     {
-        int flag;
-        if ((*(int*)(void*)flags & (int)mask) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & (int)mask) != 0;
     }
 
     [SpecialName]
@@ -999,18 +790,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝦ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 2) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 2) != 0;
     }
 
     internal unsafe static void us(ᜉ.ᝦ.ᜀ* flags)
@@ -1072,69 +852,25 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝦ.ᜁ* flags, uint* value)
     {
-        int flag;
-        if (*(int*)(void*)flags == *(int*)value)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)(void*)flags == *(int*)value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool vd(ᜉ.ᝦ.ᜁ* left, ᜉ.ᝦ.ᜁ* right)
     {
-        int flag;
-        if (*(int*)(void*)left != *(int*)(void*)right)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return *(int*)(void*)left != *(int*)(void*)right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝧ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 4) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 4) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᜉ.ᝧ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x40) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x40) != 0;
     }
 
     internal unsafe static void vg(ᜉ.ᝧ.ᜀ* flags)
@@ -1150,18 +886,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜂ(ᜉ.ᝧ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x200) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x200) != 0;
     }
 
     internal unsafe static void vj(ᜉ.ᝧ.ᜀ* flags)
@@ -1172,103 +897,37 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜃ(ᜉ.ᝧ.ᜀ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x4000) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x4000) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝧ.ᜁ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x80) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x80) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜁ(ᜉ.ᝧ.ᜁ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x100) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x100) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜂ(ᜉ.ᝧ.ᜁ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x200) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x200) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜃ(ᜉ.ᝧ.ᜁ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x400) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x400) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜄ(ᜉ.ᝧ.ᜁ* flags)
     {
-        int flag;
-        if ((*(int*)(void*)flags & 0x2000) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & 0x2000) != 0;
     }
 
     /// <summary>
@@ -1316,18 +975,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ᜀ(ᜉ.ᝧ.ᜁ* flags, uint mask)
     {
-        int flag;
-        if ((*(int*)(void*)flags & (int)mask) != 0)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
-        return result;
+        return (*(int*)(void*)flags & (int)mask) != 0;
     }
 
     /// <summary>

@@ -17,17 +17,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAny(txButtonState* A_0, uint A_1)
 	{
-		uint num;
 		// Returns true if any bit of the mask is set, not all of them.
-		if ((*(int*)A_0 & (int)A_1) != 0)
-		{
-			num = 1u;
-		}
-		else
-		{
-			num = 0u;
-		}
-		return (byte)num != 0;
+		return (*(int*)A_0 & (int)A_1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -5,28 +5,12 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsEqual(ᜍ.ch* flags, uint* other)
    {
-      int flag;
-      if (*(int*)flags == *(int*)other) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return *(int*)flags == *(int*)other;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsNotEqual(ᜍ.ch* flags, uint* other)
    {
-      int flag;
-      if (*(int*)flags != *(int*)other) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return *(int*)flags != *(int*)other;
    }
    internal static unsafe uint GetValue(ᜍ.ch* flags)
    {
@@ -36,15 +20,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAny(ᜍ.ch* flags, uint mask)
    {
-      int flag;
-      if ((*(int*)flags & (int)mask) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & (int)mask) != 0;
    }
    /// <summary>
    /// A mask of 0 always returns true, because x &amp; 0 equals 0.
@@ -52,15 +28,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAll(ᜍ.ch* flags, uint mask)
    {
-      int flag;
-      if ((*(int*)flags & (int)mask) == (int)mask) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & (int)mask) == (int)mask;
    }
    /// <summary>
    /// bits is ORed in without masking, so any bit of it outside mask is set as well. Pass bits that
@@ -85,28 +53,12 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag1Set(ᜍ.ci.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 1) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 1) != 0;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag2Set(ᜍ.ci.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 2) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 2) != 0;
    }
    internal static unsafe void SetFlag4(ᜍ.ci.ᜁ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
    {
@@ -132,15 +84,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag4Set(ᜍ.ci.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 4) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 4) != 0;
    }
    internal static unsafe void SetFlag8(ᜍ.ci.ᜁ* flags)
    {
@@ -153,15 +97,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag8Set(ᜍ.ci.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 8) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 8) != 0;
    }
    /// <summary>
    /// Replaces the whole word with 256 and clears every other bit, unlike the Set methods, which
@@ -174,15 +110,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag256Set(ᜍ.ci.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 256) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 256) != 0;
    }
    internal static unsafe void AssignFlag512(ᜍ.ci.ᜁ* flags)
    {
@@ -191,15 +119,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag512Set(ᜍ.ci.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 512) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 512) != 0;
    }
    internal static unsafe void AssignFlag1024(ᜍ.ci.ᜁ* flags)
    {
@@ -228,28 +148,12 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsNotEqual(ᜍ.ci.ᜁ* flags, ᜍ.ci.ᜁ* other)
    {
-      int flag;
-      if (*(int*)flags != *(int*)other) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return *(int*)flags != *(int*)other;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAny(ᜍ.ci.ᜁ* flags, uint mask)
    {
-      int flag;
-      if ((*(int*)flags & (int)mask) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & (int)mask) != 0;
    }
    /// <summary>
    /// Returns the value after the increment.
@@ -267,15 +171,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag1Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 1) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 1) != 0;
    }
    internal static unsafe void SetFlag2(ᜍ.ck.ᜀ* flags)
    {
@@ -296,15 +192,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag16Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 16) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 16) != 0;
    }
    internal static unsafe void SetFlag32(ᜍ.ck.ᜀ* flags)
    {
@@ -326,15 +214,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag512Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 512) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 512) != 0;
    }
    internal static unsafe void SetFlag1024(ᜍ.ck.ᜀ* flags)
    {
@@ -347,15 +227,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag1024Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 1024) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 1024) != 0;
    }
    internal static unsafe void SetFlag2048(ᜍ.ck.ᜀ* flags)
    {
@@ -368,15 +240,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag2048Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 2048) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 2048) != 0;
    }
    internal static unsafe void SetFlag4096(ᜍ.ck.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
    {
@@ -403,15 +267,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag4096Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 4096) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 4096) != 0;
    }
    internal static unsafe void SetFlag8192(ᜍ.ck.ᜀ* flags)
    {
@@ -420,15 +276,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag8192Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 8192) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 8192) != 0;
    }
    internal static unsafe void SetFlag16384(ᜍ.ck.ᜀ* flags)
    {
@@ -437,15 +285,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag16384Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 16384) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 16384) != 0;
    }
    internal static unsafe void ClearFlag131072(ᜍ.ck.ᜀ* flags)
    {
@@ -454,15 +294,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag131072Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 131072) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 131072) != 0;
    }
    internal static unsafe void SetFlag1048576(ᜍ.ck.ᜀ* flags)
    {
@@ -475,15 +307,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag1048576Set(ᜍ.ck.ᜀ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 1048576) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 1048576) != 0;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag24(ᜍ.ck.ᜀ* flags)
@@ -563,28 +387,12 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsNotEqual(ᜍ.ck.ᜀ* flags, uint* other)
    {
-      int flag;
-      if (*(int*)flags != *(int*)other) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return *(int*)flags != *(int*)other;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAny(ᜍ.ck.ᜀ* flags, uint mask)
    {
-      int flag;
-      if ((*(int*)flags & (int)mask) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & (int)mask) != 0;
    }
    internal static unsafe void SetFlag1(ᜍ.ck.ᜁ* flags)
    {
@@ -593,15 +401,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag1Set(ᜍ.ck.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 1) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 1) != 0;
    }
    /// <summary>
    /// Assigns 4 and clears all other bits of the word.
@@ -617,15 +417,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag4Set(ᜍ.ck.ᜁ* flags)
    {
-      int flag;
-      if ((*(int*)flags & 4) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & 4) != 0;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag3(ᜍ.ck.ᜁ* flags)
@@ -636,41 +428,17 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsEqual(ᜍ.ck.ᜁ* flags, uint* other)
    {
-      int flag;
-      if (*(int*)flags == *(int*)other) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return *(int*)flags == *(int*)other;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsNotEqual(ᜍ.ck.ᜁ* flags, uint* other)
    {
-      int flag;
-      if (*(int*)flags != *(int*)other) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return *(int*)flags != *(int*)other;
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAny(ᜍ.ck.ᜁ* flags, uint mask)
    {
-      int flag;
-      if ((*(int*)flags & (int)mask) != 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (*(int*)flags & (int)mask) != 0;
    }
    /// <summary>
    /// Returns an address inside state that stays valid only as long as state does. The entries
@@ -733,15 +501,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsEmpty(ᜍ.ck* state)
    {
-      int flag;
-      if ((int)ajq(state) == 0) {
-         flag = 1;
-      }
-      else {
-         flag = 0;
-      }
-      bool result = flag != 0;
-      return result;
+      return (int)ajq(state) == 0;
    }
    internal static unsafe void ResetCounters(ᜍ.ck* state)
    {
