@@ -432,10 +432,10 @@ internal partial class Module1
 
     internal static unsafe ᜈ.ᝈ* AssignHandle(ᜈ.ᝈ* holder, ᝉ* value)
     {
-        // The old value goes to ᜀ only when it differs both from the new one and from ᜀ(), so
+        // The old value goes to ᜀ only when it differs both from the new one and from NullHandle(), so
         // assigning the same handle again leaves it in place.
         ᝉ* current = *(ᝉ**)holder;
-        if (current != value && (void*)current != (void*)ᜀ())
+        if (current != value && (void*)current != (void*)NullHandle())
         {
             ᜀ(current);
         }
@@ -446,7 +446,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasHandle(ᜈ.ᝈ* holder)
     {
-        return *(void**)holder != (void*)ᜀ();
+        return *(void**)holder != (void*)NullHandle();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -171,7 +171,7 @@ internal partial class Module1
 		}
 		*(int*)((nint)state + 2428) = 0;
 		ahs(state);
-		ru((ᜈ.ᝈ*)((nint)state + 1420), ᜀ());
+		ru((ᜈ.ᝈ*)((nint)state + 1420), NullHandle());
 		na((ᜋ.ភ.ᜀ*)((nint)state + 1880));
 		ᜀ((ᜋ.ទ.ᜀ*)((nint)state + 2359), 15u);
 		switch (pending)

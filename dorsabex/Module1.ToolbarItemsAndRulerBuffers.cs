@@ -701,16 +701,16 @@ internal partial class Module1
         ᜀ((void*)((nint)target + 89), (void*)((nint)source + 89), 186u);
     }
 
-    internal static unsafe ᝉ* rw(ᜈ.ᝈ* holder)
+    internal static unsafe ᝉ* GetHandle(ᜈ.ᝈ* holder)
     {
         ᝉ* result = (ᝉ*)(*(int*)holder);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool rx(ᜈ.ᝈ* holder)
+    internal static unsafe bool IsNull(ᜈ.ᝈ* holder)
     {
-        var result = (nint)(nuint)(uint)(*(int*)holder) == (nint)ᜀ();
+        var result = (nint)(nuint)(uint)(*(int*)holder) == (nint)NullHandle();
         return result;
     }
 

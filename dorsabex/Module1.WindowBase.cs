@@ -395,7 +395,7 @@ internal partial class Module1
         Focus((ᝁ*)((nint)self + 12L));
     }
 
-    internal unsafe static void ᜁ(ᝇ* self, ᜣ* rect)
+    internal unsafe static void ScreenToClient(ᝇ* self, ᜣ* rect)
     {
         ᜀ(0, *(int*)((nint)self + 4L), (ah*)rect, 2u);
     }
@@ -521,7 +521,7 @@ internal partial class Module1
     /// Reads a context, caches ᜀ(context, 12) at +1300, and hands the context back through ᜀ. The
     /// cached value is read after that hand-back.
     /// </summary>
-    internal unsafe static int rk(ᝇ* self)
+    internal unsafe static int QueryBitsPerPixel(ᝇ* self)
     {
         ᜡ* context = zu(*(int*)((nint)self + 4L));
         *(int*)((nint)self + 1300L) = ᜀ(context, 12);
@@ -640,7 +640,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static ᝉ* ᜀ()
+    internal unsafe static ᝉ* NullHandle()
     {
         ᝉ* result = default;
         return result;

@@ -681,12 +681,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe byte* ph(GXString* A_0)
+	internal static unsafe byte* GetBuffer(GXString* A_0)
 	{
-		return pj((GXStringData*)A_0);
+		return GetBuffer((GXStringData*)A_0);
 	}
 
-	internal static unsafe RXStringReference* aab(RXStringReference* A_0, IRXString* A_1)
+	internal static unsafe RXStringReference* Assign(RXStringReference* A_0, IRXString* A_1)
 	{
 		// An assignment of the same value, or of the sd() value, does not hand the old value to ᜀ
 		// first.
@@ -698,24 +698,24 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal static unsafe RXStringData* anv(RXTempStringReferences* A_0)
+	internal static unsafe RXStringData* GetData(RXTempStringReferences* A_0)
 	{
 		return (RXStringData*)(*(int*)A_0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool anw(RXTempStringReferences* A_0)
+	internal static unsafe bool HasData(RXTempStringReferences* A_0)
 	{
-		// se() returns null, so this is true for any non-null reference.
-		return *(int*)A_0 != (int)se();
+		// NullData() returns null, so this is true for any non-null reference.
+		return *(int*)A_0 != (int)NullData();
 	}
 
-	internal static unsafe byte* pj(GXStringData* A_0)
+	internal static unsafe byte* GetBuffer(GXStringData* A_0)
 	{
 		return (byte*)(*(int*)A_0);
 	}
 
-	internal static unsafe RXStringData* se()
+	internal static unsafe RXStringData* NullData()
 	{
 		return null;
 	}
