@@ -1,3 +1,5 @@
+using System.Runtime.InteropServices;
+
 internal partial class Module1
 {
     /// <summary>
@@ -15,7 +17,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~(int)mask | (int)(bits & mask);
     }
-    internal static unsafe void ᜀ(ᜉ.ᝦ.ᜀ* flags, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool enable)
+    internal static unsafe void ᜀ(ᜉ.ᝦ.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool enable)
     {
         if (enable)
         {
@@ -26,17 +28,17 @@ internal partial class Module1
             *(int*)flags = *(int*)flags & ~2;
         }
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xd(ᜉ.ᝦ.ᜀ* flags)
     {
         return (*(int*)flags & 4) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xe(ᜉ.ᝦ.ᜀ* flags)
     {
         return (*(int*)flags & 8) != 0;
     }
-    internal static unsafe void ᜁ(ᜉ.ᝦ.ᜀ* flags, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool enable)
+    internal static unsafe void ᜁ(ᜉ.ᝦ.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool enable)
     {
         if (enable)
         {
@@ -47,7 +49,7 @@ internal partial class Module1
             *(int*)flags = *(int*)flags & ~32;
         }
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xf(ᜉ.ᝦ.ᜀ* flags)
     {
         // Needs both 1 and 8 set, because ux asks for every bit of the mask. With only 8 set it
@@ -55,7 +57,7 @@ internal partial class Module1
         bool ret = ux(flags, 9u);
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xg(ᜉ.ᝦ.ᜀ* flags)
     {
         var ret = xf(flags);
@@ -66,13 +68,13 @@ internal partial class Module1
         var ret = (uint)(*(int*)flags & *(int*)other);
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜀ(ᜉ.ᝦ.ᜀ* flags, uint* other)
     {
         var ret = *(int*)flags == *(int*)other;
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ux(ᜉ.ᝦ.ᜀ* flags, uint mask)
     {
         // All bits of mask must be present. A zero mask always returns true.
@@ -87,7 +89,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~1;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool uz(ᜉ.ᝦ.ᜁ* flags)
     {
         return (*(int*)flags & 1) != 0;
@@ -99,7 +101,7 @@ internal partial class Module1
     {
         *(int*)flags = 2;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool va(ᜉ.ᝦ.ᜁ* flags)
     {
         return (*(int*)flags & 2) != 0;
@@ -108,7 +110,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~4;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xi(ᜉ.ᝦ.ᜁ* flags)
     {
         return (*(int*)flags & 4) != 0;
@@ -120,27 +122,27 @@ internal partial class Module1
     {
         *(int*)flags = 6;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool yw(ᜉ.ᝦ.ᜁ* flags)
     {
         // True when either bit 1 or bit 2 is set, because ve tests for any bit.
         var ret = ve(flags, 3u);
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool yx(ᜉ.ᝦ.ᜁ* flags)
     {
         // True when any of bits 1, 2 or 4 is set.
         var ret = ve(flags, 7u);
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜁ(ᜉ.ᝦ.ᜁ* flags, uint* other)
     {
         var ret = *(int*)flags != *(int*)other;
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ve(ᜉ.ᝦ.ᜁ* flags, uint mask)
     {
         // Any overlap is enough, unlike ux. A zero mask always returns false.
@@ -151,7 +153,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~1;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xk(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 1) != 0;
@@ -168,7 +170,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags | 8;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool yy(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 8) != 0;
@@ -177,7 +179,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags | 32;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool yz(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 32) != 0;
@@ -186,7 +188,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~64;
     }
-    internal static unsafe void ᜀ(ᜉ.ᝧ.ᜀ* flags, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool enable)
+    internal static unsafe void ᜀ(ᜉ.ᝧ.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool enable)
     {
         if (enable)
         {
@@ -201,7 +203,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags | 1024;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool za(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 1024) != 0;
@@ -214,7 +216,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~2048;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool zb(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 2048) != 0;
@@ -223,7 +225,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags | 4096;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool zc(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 4096) != 0;
@@ -236,7 +238,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~8192;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool zd(ᜉ.ᝧ.ᜀ* flags)
     {
         return (*(int*)flags & 8192) != 0;
@@ -262,7 +264,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~12288;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ze(ᜉ.ᝧ.ᜀ* flags)
     {
         // The uint argument selects the any-bit test below, not the bool setter, so this reports
@@ -283,7 +285,7 @@ internal partial class Module1
         // 3136 is 2048|1024|64. Bits 1024 and 2048 end up cleared and 64 ends up set.
         ᜀ(flags, 3136u, 64u);
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜀ(ᜉ.ᝧ.ᜀ* flags, uint mask)
     {
         return (*(int*)flags & (int)mask) != 0;
@@ -292,7 +294,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~(int)mask | (int)bits;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xm(ᜉ.ᝧ.ᜁ* flags)
     {
         return (*(int*)flags & 1) != 0;
@@ -301,27 +303,27 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags & ~2;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xn(ᜉ.ᝧ.ᜁ* flags)
     {
         return (*(int*)flags & 2) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xo(ᜉ.ᝧ.ᜁ* flags)
     {
         return (*(int*)flags & 4) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xp(ᜉ.ᝧ.ᜁ* flags)
     {
         return (*(int*)flags & 16) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xq(ᜉ.ᝧ.ᜁ* flags)
     {
         return (*(int*)flags & 32) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool xr(ᜉ.ᝧ.ᜁ* flags)
     {
         return (*(int*)flags & 64) != 0;
@@ -387,13 +389,13 @@ internal partial class Module1
         var ret = (uint)(*(int*)flags | *(int*)other);
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool vw(ᜉ.ᝧ.ᜁ* flags, uint* other)
     {
         var ret = *(int*)flags == *(int*)other;
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜁ(ᜉ.ᝧ.ᜁ* flags, uint* other)
     {
         var ret = *(int*)flags != *(int*)other;
@@ -423,21 +425,21 @@ internal partial class Module1
     {
         *(int*)((byte*)state + 2048 + (int)((index + 32u) * 4u)) = (int)value;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool wp(ᜉ.ᝧ* state, uint index)
     {
         // One flag byte per slot, starting at 2240 + 32 = 2272. Index 1 reads byte 2273.
         bool ret = *((byte*)state + 2240 + (int)(index + 32u)) != 0;
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜃ(ᜉ.ᝧ* state)
     {
         // True only when slot 1's byte is zero and the word at 1820 equals 1073741824 exactly. Any
         // extra bit in that word makes it false.
         return !wp(state, 1u) && *(int*)((byte*)state + 1820) == 1073741824;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜄ(ᜉ.ᝧ* state)
     {
         // Slot 0 is paired with the word at 1824 here, while ᜃ pairs slot 1 with 1820.
@@ -468,17 +470,17 @@ internal partial class Module1
     {
         zi(state, target, value);
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜀ(ᜉ.ᝧ.ᜃ* flags)
     {
         return (*(int*)flags & 1) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜁ(ᜉ.ᝧ.ᜃ* flags)
     {
         return (*(int*)flags & 2) != 0;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜂ(ᜉ.ᝧ.ᜃ* flags)
     {
         return (*(int*)flags & 4) != 0;
@@ -488,13 +490,13 @@ internal partial class Module1
         *(int*)flags = (int)value;
         return flags;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜅ(ᜉ.ᝧ* state)
     {
         var ret = rr((ᝇ*)state, (uint*)((byte*)state + 1880));
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜆ(ᜉ.ᝧ* state)
     {
         var ret = ᜁ((ᜉ.ᝤ*)((byte*)state + 1876), 72u);
@@ -508,7 +510,7 @@ internal partial class Module1
         var ret = (ᜉ.ᝧ.ᜂ)(*(int*)counter);
         return ret;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜀ(bf* flags)
     {
         return (*(int*)flags & 1) != 0;
@@ -517,7 +519,7 @@ internal partial class Module1
     {
         *(int*)flags = *(int*)flags | 2;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜁ(bf* flags)
     {
         return (*(int*)flags & 2) != 0;
@@ -535,7 +537,7 @@ internal partial class Module1
         *(int*)flags = (int)value;
         return flags;
     }
-    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ᜀ(bf* flags, uint* other)
     {
         // Despite the shared name, this overload returns true when the two words differ.
