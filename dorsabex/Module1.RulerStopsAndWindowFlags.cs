@@ -86,7 +86,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetMode(ᜋ.ភ* state, uint mode, ᜟ* owner)
+    internal unsafe static bool SetMode(ᜋ.ភ* state, uint mode, WindowHandle* owner)
     {
         bool result = false;
         if (*(int*)((nint)state + 1888) != 0 && (nint)(nuint)(uint)(*(int*)((nint)state + 1888)) == (nint)owner && *(int*)((nint)state + 2080) != (int)mode && (uint)(*(int*)((nint)state + 2080)) >= 1u && (uint)(*(int*)((nint)state + 2080)) <= 5u)

@@ -140,9 +140,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ᜁ(ᜉ.ᝧ* state, ᜟ* context)
+    internal static unsafe void ᜁ(ᜉ.ᝧ* state, WindowHandle* window)
     {
-        if (ᜀ((ᝁ.ᜀ*)((nint)state + 24)) && wc(state) && !ro((ᝇ*)state, context))
+        if (ᜀ((ᝁ.ᜀ*)((nint)state + 24)) && wc(state) && !ro((ᝇ*)state, window))
         {
             ᜂ((ᝁ*)((nint)state + 12), true);
         }
@@ -547,7 +547,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool Open(ᜋ.ម* context, ᜟ* window)
+    internal static unsafe bool Open(ᜋ.ម* context, WindowHandle* window)
     {
         var success = false;
         *(int*)((nint)context + 12) = 0;

@@ -140,9 +140,9 @@ internal partial class Module1
         return (*(int*)(void*)flags & 2) != 0;
     }
 
-    internal unsafe static ᜟ* GetHandle(ᝁ* self)
+    internal unsafe static WindowHandle* GetHandle(ᝁ* self)
     {
-        ᜟ* result = (ᜟ*)*(int*)(void*)self;
+        WindowHandle* result = (WindowHandle*)*(int*)(void*)self;
         return result;
     }
 
@@ -390,7 +390,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void ᜀ(ᝇ* self, ᜟ* item)
+    internal unsafe static void ᜀ(ᝇ* self, WindowHandle* item)
     {
         Focus((ᝁ*)((nint)self + 12L));
     }
@@ -535,9 +535,9 @@ internal partial class Module1
     /// is handled with notify before the new one is stored. Passing null clears the current item.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ᜀ(ᝇ* self, ᜟ* item, [MarshalAs(UnmanagedType.U1)] bool notify)
+    internal unsafe static bool ᜀ(ᝇ* self, WindowHandle* item, [MarshalAs(UnmanagedType.U1)] bool notify)
     {
-        ᜟ* current;
+        WindowHandle* current;
         bool changed = false;
         current = GetHandle((ᝁ*)((nint)self + 12L));
         if ((nint)current != (nint)item)

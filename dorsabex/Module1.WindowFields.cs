@@ -175,12 +175,12 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe void ake(ᜍ.ck* owner, ᜟ* message)
+    internal static unsafe void ake(ᜍ.ck* owner, WindowHandle* window)
     {
-        int result = aov(*(int*)((byte*)owner + 4), message);
+        int result = aov(*(int*)((byte*)owner + 4), window);
         if (result == 0)
         {
-            *(int*)((byte*)owner + 4140) = (int)message;
+            *(int*)((byte*)owner + 4140) = (int)window;
         }
         if (ᜀ((ᝇ*)owner))
         {
@@ -195,9 +195,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ᜁ(ᜍ.ck* owner, ᜟ* message)
+    internal static unsafe void ᜁ(ᜍ.ck* owner, WindowHandle* window)
     {
-        if (!ro((ᝇ*)owner, message))
+        if (!ro((ᝇ*)owner, window))
         {
             *(int*)((byte*)owner + 4140) = 0;
             if (ᜀ((ᝁ.ᜀ*)((byte*)owner + 24)) && amb(owner))
@@ -448,14 +448,14 @@ internal partial class Module1
         *(short*)((byte*)record + 68) = (short)value;
     }
 
-    internal static unsafe uint ᜀ(ᜟ* message, int value)
+    internal static unsafe uint ᜀ(WindowHandle* window, int value)
     {
         if (sj() != 0)
         {
             // Each call chooses between anb and ᜁ by sj().
-            return anb(message, value);
+            return anb(window, value);
         }
-        return ᜁ(message, value);
+        return ᜁ(window, value);
     }
 
     internal static unsafe void ᜃ(ᝁ.ᜀ* flags)
@@ -693,7 +693,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool MapPoints(ᝁ* window, ᜟ* target, ah* points, uint count)
+    internal static unsafe bool MapPoints(ᝁ* window, WindowHandle* target, ah* points, uint count)
     {
         if (*(int*)window == 0)
         {

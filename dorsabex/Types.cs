@@ -309,7 +309,6 @@ internal struct ᜍ
         internal enum ᜃ { }
     }
 }
-internal struct ᜟ { }
 internal struct ᜡ { }
 internal struct ᜣ { }
 internal struct ᝁ
