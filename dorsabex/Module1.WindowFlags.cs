@@ -128,12 +128,11 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag1536(ᜍ.ci.ᜁ* flags)
    {
-      bool result = HasAny(flags, (uint)1536);
-      return result;
+      return HasAny(flags, 1536u);
    }
    internal static unsafe void SetBits1536(ᜍ.ci.ᜁ* flags, uint bits)
    {
-      SetMasked(flags, (uint)1536, bits);
+      SetMasked(flags, 1536u, bits);
    }
    internal static unsafe uint And(ᜍ.ci.ᜁ* flags, uint* other)
    {
@@ -312,8 +311,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag24(ᜍ.ck.ᜀ* flags)
    {
-      bool result = HasAny(flags, (uint)24);
-      return result;
+      return HasAny(flags, 24u);
    }
    /// <summary>
    /// Clears bits 8, 16 and 32, since 56 = 8 + 16 + 32. HasAnyFlag56 tests the same set.
@@ -325,14 +323,12 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag56(ᜍ.ck.ᜀ* flags)
    {
-      bool result = HasAny(flags, (uint)56);
-      return result;
+      return HasAny(flags, 56u);
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag65544(ᜍ.ck.ᜀ* flags)
    {
-      bool result = HasAny(flags, (uint)65544);
-      return result;
+      return HasAny(flags, 65544u);
    }
    internal static unsafe void SetFlags5120(ᜍ.ck.ᜀ* flags)
    {
@@ -349,8 +345,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsFlag2Set(ᜍ.ck.ᜀ* flags)
    {
-      bool result = HasAny(flags, (uint)2);
-      return result;
+      return HasAny(flags, 2u);
    }
    /// <summary>
    /// -4 is ~3, so this clears bits 1 and 2 together.
@@ -422,8 +417,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool HasAnyFlag3(ᜍ.ck.ᜁ* flags)
    {
-      bool result = HasAny(flags, (uint)3);
-      return result;
+      return HasAny(flags, 3u);
    }
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsEqual(ᜍ.ck.ᜁ* flags, uint* other)
@@ -632,9 +626,9 @@ internal partial class Module1
       // 1610612736 in any compared slot sets bit 32, which takes precedence over the mismatch bits
       // 16 and 8.
       if (ᜌ((ᜍ.ch*)((nint)state + 1876))) {
-         first = GetOriginalSlotValue(state, (uint)4);
-         second = GetOriginalSlotValue(state, (uint)5);
-         third = GetOriginalSlotValue(state, (uint)6);
+         first = GetOriginalSlotValue(state, 4u);
+         second = GetOriginalSlotValue(state, 5u);
+         third = GetOriginalSlotValue(state, 6u);
          if (first == 1610612736u || second == 1610612736u || third == 1610612736u) {
             SetFlag32((ᜍ.ck.ᜀ*)((nint)state + 1880));
          }
@@ -643,12 +637,12 @@ internal partial class Module1
          }
       }
       else {
-         first = GetOriginalSlotValue(state, (uint)1);
+         first = GetOriginalSlotValue(state, 1u);
          if (first == 1610612736u) {
             SetFlag32((ᜍ.ck.ᜀ*)((nint)state + 1880));
          }
          else if (ᜉ((ᜍ.ch*)((nint)state + 1876))) {
-            second = GetOriginalSlotValue(state, (uint)2);
+            second = GetOriginalSlotValue(state, 2u);
             if (second == 1610612736u) {
                SetFlag32((ᜍ.ck.ᜀ*)((nint)state + 1880));
             }
@@ -659,13 +653,13 @@ internal partial class Module1
       }
       isFlagged = aje((ᜍ.ck.ᜀ*)((nint)state + 1880));
       if (isFlagged) {
-         first = GetOriginalSlotValue(state, (uint)0);
+         first = GetOriginalSlotValue(state, 0u);
          // Searches upward from 197121 for a value that differs from original slot 0 and from
          // current slots 7 through 15. At most ten values are excluded, so the loop ends after at
          // most ten increments. The value is then written to offsets 3840, 3844, 3852, 3856 and
          // 3860, which are current slots 1, 2, 4, 5 and 6. Slot 3 keeps its value.
          second = 197121u;
-         while (second == first || second == GetSlotValue(state, (uint)7) || second == GetSlotValue(state, (uint)8) || second == GetSlotValue(state, (uint)9) || second == GetSlotValue(state, (uint)10) || second == GetSlotValue(state, (uint)11) || second == GetSlotValue(state, (uint)12) || second == GetSlotValue(state, (uint)13) || second == GetSlotValue(state, (uint)14) || second == GetSlotValue(state, (uint)15)) {
+         while (second == first || second == GetSlotValue(state, 7u) || second == GetSlotValue(state, 8u) || second == GetSlotValue(state, 9u) || second == GetSlotValue(state, 10u) || second == GetSlotValue(state, 11u) || second == GetSlotValue(state, 12u) || second == GetSlotValue(state, 13u) || second == GetSlotValue(state, 14u) || second == GetSlotValue(state, 15u)) {
             second++;
          }
          *(int*)((nint)state + 3860) = (int)second;
@@ -679,18 +673,18 @@ internal partial class Module1
       if (isFlagged != wasFlagged) {
          if (isFlagged) {
             if (ᜁ((ᜈ.ᝈ*)((nint)state + 1420)) && *(byte*)((nint)state + 1450) != 3) {
-               ᜀ(state, (be*)((nint)state + 1424), (uint)0);
+               ᜀ(state, (be*)((nint)state + 1424), 0u);
             }
          }
          else {
             // The two 64-byte ranges are the 16 four-byte slots starting at +3836 and at +4028,
             // paired by index.
-            ᜀ((void*)((nint)state + 3836), (void*)((nint)state + 4028), (uint)64);
+            ᜀ((void*)((nint)state + 3836), (void*)((nint)state + 4028), 64u);
             // The byte at +1516 is stored into +1450 before the call, and only when the two bytes
             // differ.
             if (ᜁ((ᜈ.ᝈ*)((nint)state + 1420)) && *(byte*)((nint)state + 1450) != *(byte*)((nint)state + 1516)) {
                *(byte*)((nint)state + 1450) = *(byte*)((nint)state + 1516);
-               ᜀ(state, (be*)((nint)state + 1424), (uint)0);
+               ᜀ(state, (be*)((nint)state + 1424), 0u);
             }
          }
       }
